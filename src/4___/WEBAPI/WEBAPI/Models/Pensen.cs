@@ -1,0 +1,8 @@
+namespace WebAPI.Models
+{
+    public class Pensen
+    {
+        public string Name { get; set; }
+        public string Pwd { get; set; }
+    }
+}
