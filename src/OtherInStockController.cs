@@ -10,13 +10,10 @@ using System.Data.SqlClient;
 using Model;
 using System.Web.SessionState;
 using System.Web.UI;
-using Kingdee.BOS.WebApi.Client;
-using Kingdee.BOS.WebApi.FormService;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using WebAPI.Models;
 using WebAPI.BLL;
-using DBUtility.App;
 
 namespace WebAPI.Controllers
 {
@@ -76,7 +73,7 @@ namespace WebAPI.Controllers
         /// <param name="sSourceType">源单类型</param>
         /// <returns>单据或条码实体类object</returns>
         [HttpGet]
-        [Route("OtherInStockBill/get_InfoByBarCode_Source_Json")]
+        [Route("OtherInStockBill/get_CheckTypeByBarCode_Json")]
         public object get_CheckTypeByBarCode_Json(string sCode, long sInterID, string sBillNo, string sMaker, long WhID, long SPID, double sQty, bool sRedBlue, bool SourceFlag, string sSourceBillNo,string sSourceType,long HOWNERID)
         {
             oBar = webserver.get_CheckTypeByBarCode(sCode, sInterID, HBillType, sBillNo, sMaker, WhID, SPID, sQty, sRedBlue, SourceFlag, sSourceBillNo, sSourceType,HOWNERID, ref Pub_Class.ClsPub.sErrInfo);

@@ -10,13 +10,10 @@ using System.Data.SqlClient;
 using Model;
 using System.Web.SessionState;
 using System.Web.UI; 
-using Kingdee.BOS.WebApi.Client;
-using Kingdee.BOS.WebApi.FormService;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using WebAPI.Models;
 using WebAPI.BLL;
-using DBUtility.App;
 
 
 namespace WebAPI.Controllers

@@ -7,15 +7,6 @@ namespace WebAPI.WebS {
     
     public partial class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        /// <remarks/>
-        public event set_DelPonderationBillMain_Temp_InterIDCompletedEventHandler set_DelPonderationBillMain_Temp_InterIDCompleted {
-            add {
-                this.lh = ((set_DelPonderationBillMain_Temp_InterIDCompletedEventHandler)(System.Delegate.Combine(this.lh, value)));
-            }
-            remove {
-                this.lh = ((set_DelPonderationBillMain_Temp_InterIDCompletedEventHandler)(System.Delegate.Remove(this.lh, value)));
-            }
-        }
         
         /// <remarks/>
         public event HelloWorldCompletedEventHandler HelloWorldCompleted {

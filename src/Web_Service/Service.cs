@@ -6,50 +6,10 @@ namespace WebAPI.WebS {
     
     public partial class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public event set_CheckXCMoveStockBill_RowCompletedEventHandler set_CheckXCMoveStockBill_RowCompleted {
-            add {
-                this.gu += value;
-            }
-            remove {
-                this.gu -= value;
-            }
-        }
         
-        public event set_CheckMoveStockBillCompletedEventHandler set_CheckMoveStockBillCompleted {
-            add {
-                this.gv += value;
-            }
-            remove {
-                this.gv -= value;
-            }
-        }
         
-        public event set_CheckMoveStockBill_RowCompletedEventHandler set_CheckMoveStockBill_RowCompleted {
-            add {
-                this.gw += value;
-            }
-            remove {
-                this.gw -= value;
-            }
-        }
         
-        public event set_AuditMoveStockBillCompletedEventHandler set_AuditMoveStockBillCompleted {
-            add {
-                this.gx += value;
-            }
-            remove {
-                this.gx -= value;
-            }
-        }
         
-        public event get_StockMoveStyleCompletedEventHandler get_StockMoveStyleCompleted {
-            add {
-                this.gy += value;
-            }
-            remove {
-                this.gy -= value;
-            }
-        }
         
         public event set_SaveMoveStockStepOutBill_NewCompletedEventHandler set_SaveMoveStockStepOutBill_NewCompleted {
             add {

@@ -846,113 +846,59 @@ namespace WebAPI.WebS {
         
         public event set_SaveProExchReport_OBDAREXCompletedEventHandler set_SaveProExchReport_OBDAREXCompleted;
         
-        public event GetKf_PonderationBillMain_TempListCompletedEventHandler GetKf_PonderationBillMain_TempListCompleted;
         
-        public event GetKf_PonderationBillMain_TempList_ChangeBoxCompletedEventHandler GetKf_PonderationBillMain_TempList_ChangeBoxCompleted;
         
-        public event GetKF_PonderationBillMain_Audit_TempListCompletedEventHandler GetKF_PonderationBillMain_Audit_TempListCompleted;
         
-        public event DeleteBillListCompletedEventHandler DeleteBillListCompleted;
         
-        public event DeleteBillList_AuditCompletedEventHandler DeleteBillList_AuditCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_Update_WHandSPCompletedEventHandler GetKf_PonderationBillMain_Temp_Update_WHandSPCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_Update_SPCompletedEventHandler GetKf_PonderationBillMain_Temp_Update_SPCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_OrgandWHSPCompletedEventHandler GetKf_PonderationBillMain_Temp_OrgandWHSPCompleted;
         
-        public event Get_CheckQtyByBarCodeCompletedEventHandler Get_CheckQtyByBarCodeCompleted;
         
-        public event Get_CheckQtyByBarCode_GetWhAndSPCompletedEventHandler Get_CheckQtyByBarCode_GetWhAndSPCompleted;
         
-        public event Get_CheckQtyByBarCode_GetWhAndSP_AuditCompletedEventHandler Get_CheckQtyByBarCode_GetWhAndSP_AuditCompleted;
         
-        public event Get_CheckQtyByBarCodeBillCompletedEventHandler Get_CheckQtyByBarCodeBillCompleted;
         
-        public event Get_CheckQtyByBarCode_WHAndSPCompletedEventHandler Get_CheckQtyByBarCode_WHAndSPCompleted;
         
-        public event Get_CheckQtyByBarCode_AuditCompletedEventHandler Get_CheckQtyByBarCode_AuditCompleted;
         
-        public event Get_CheakBarCodeAndCPCompletedEventHandler Get_CheakBarCodeAndCPCompleted;
         
-        public event Get_IsBarCodeQtyCompletedEventHandler Get_IsBarCodeQtyCompleted;
         
-        public event Get_IsSourceBillCompletedEventHandler Get_IsSourceBillCompleted;
         
-        public event Get_IsAuditBillCompletedEventHandler Get_IsAuditBillCompleted;
         
-        public event DeleteByICStockBillCompletedEventHandler DeleteByICStockBillCompleted;
         
-        public event get_SaveBarCodeFormServerCompletedEventHandler get_SaveBarCodeFormServerCompleted;
         
-        public event set_SaveScanToServerCompletedEventHandler set_SaveScanToServerCompleted;
         
-        public event get_ServerFileListCompletedEventHandler get_ServerFileListCompleted;
         
-        public event get_ServerFileListForWMSCompletedEventHandler get_ServerFileListForWMSCompleted;
         
-        public event get_ServerFileCompletedEventHandler get_ServerFileCompleted;
         
-        public event get_ServerFileForWMSCompletedEventHandler get_ServerFileForWMSCompleted;
         
-        public event get_ORGANIZATIONSIDByNameCompletedEventHandler get_ORGANIZATIONSIDByNameCompleted;
         
-        public event get_ORGANIZATIONSNOByNameCompletedEventHandler get_ORGANIZATIONSNOByNameCompleted;
         
-        public event get_DataCenterIDByNameCompletedEventHandler get_DataCenterIDByNameCompleted;
         
-        public event get_DataCenterListCompletedEventHandler get_DataCenterListCompleted;
         
-        public event getRunProcByMul_BackCompletedEventHandler getRunProcByMul_BackCompleted;
         
-        public event get_ORGANIZATIONSListCompletedEventHandler get_ORGANIZATIONSListCompleted;
         
-        public event get_SaveCLOUDUseNameandPsdCompletedEventHandler get_SaveCLOUDUseNameandPsdCompleted;
         
-        public event CheckAllowBeforeSaveCompletedEventHandler CheckAllowBeforeSaveCompleted;
         
-        public event get_SystemParameterCompletedEventHandler get_SystemParameterCompleted;
         
-        public event get_InfoByBarCodeCompletedEventHandler get_InfoByBarCodeCompleted;
         
-        public event Get_CheckWhAndSPCompletedEventHandler Get_CheckWhAndSPCompleted;
         
-        public event Get_CheckWhAndSP_BeUpdateCompletedEventHandler Get_CheckWhAndSP_BeUpdateCompleted;
         
-        public event get_InfoByBarCode_SourceCompletedEventHandler get_InfoByBarCode_SourceCompleted;
         
-        public event get_InfoByBarCodeForReportCompletedEventHandler get_InfoByBarCodeForReportCompleted;
         
-        public event get_InfoByStationInBillCompletedEventHandler get_InfoByStationInBillCompleted;
         
-        public event get_InfoByStationOutBillCompletedEventHandler get_InfoByStationOutBillCompleted;
         
-        public event get_MaxBillNoAndIDCompletedEventHandler get_MaxBillNoAndIDCompleted;
         
-        public event get_MaxBillNoAndID_K3CompletedEventHandler get_MaxBillNoAndID_K3Completed;
         
-        public event get_MaxBillNoAndID_OBDAREXCompletedEventHandler get_MaxBillNoAndID_OBDAREXCompleted;
         
-        public event CheckModRightCompletedEventHandler CheckModRightCompleted;
         
-        public event get_UserCompletedEventHandler get_UserCompleted;
         
-        public event CheckUserCompletedEventHandler CheckUserCompleted;
         
-        public event get_TestStrCompletedEventHandler get_TestStrCompleted;
         
-        public event get_ServerConCompletedEventHandler get_ServerConCompleted;
         
-        public event get_ServerCon2CompletedEventHandler get_ServerCon2Completed;
         
-        public event GetWorkProcInfoBoardCompletedEventHandler GetWorkProcInfoBoardCompleted;
         
-        public event GetICInventoryByBarCode_ViewCompletedEventHandler GetICInventoryByBarCode_ViewCompleted;
         
-        public event GetMaterByBarCode_ViewCompletedEventHandler GetMaterByBarCode_ViewCompleted;
         
-        public event GetICInventoryByBarCodeSP_ViewCompletedEventHandler GetICInventoryByBarCodeSP_ViewCompleted;
         
         public event GetMaterByBarCodeSP_ViewCompletedEventHandler GetMaterByBarCodeSP_ViewCompleted;
         
@@ -998,159 +944,82 @@ namespace WebAPI.WebS {
         
         public event set_SaveEntrustInBackBill_OBDAREXCompletedEventHandler set_SaveEntrustInBackBill_OBDAREXCompleted;
         
-        public event set_SaveEntrustOutBackBillCompletedEventHandler set_SaveEntrustOutBackBillCompleted;
         
-        public event set_SaveEntrustOutBackBill_NewCompletedEventHandler set_SaveEntrustOutBackBill_NewCompleted;
         
-        public event set_SaveEntrustOutBillCompletedEventHandler set_SaveEntrustOutBillCompleted;
         
-        public event set_CheckAddEntrustOutBillCompletedEventHandler set_CheckAddEntrustOutBillCompleted;
         
-        public event set_CheckEntrustOutBillCompletedEventHandler set_CheckEntrustOutBillCompleted;
         
-        public event set_CheckEntrustOutBill_RowCompletedEventHandler set_CheckEntrustOutBill_RowCompleted;
         
-        public event set_AuditEntrustOutBillCompletedEventHandler set_AuditEntrustOutBillCompleted;
         
-        public event GetKf_EntrustOutBill_K3_SourceCompletedEventHandler GetKf_EntrustOutBill_K3_SourceCompleted;
         
-        public event set_SaveEntrustOutBill_NewCompletedEventHandler set_SaveEntrustOutBill_NewCompleted;
         
-        public event set_SaveEntrustOutBill_OBDAREXCompletedEventHandler set_SaveEntrustOutBill_OBDAREXCompleted;
         
-        public event set_SaveOtherOutBackBillCompletedEventHandler set_SaveOtherOutBackBillCompleted;
         
-        public event set_SaveOtherOutBackBill_NewCompletedEventHandler set_SaveOtherOutBackBill_NewCompleted;
         
-        public event set_SaveOtherOutBillCompletedEventHandler set_SaveOtherOutBillCompleted;
         
-        public event set_CheckAddOtherOutBillCompletedEventHandler set_CheckAddOtherOutBillCompleted;
         
-        public event set_CheckOtherOutBillCompletedEventHandler set_CheckOtherOutBillCompleted;
         
-        public event set_CheckOtherOutBill_RowCompletedEventHandler set_CheckOtherOutBill_RowCompleted;
         
-        public event set_AuditOtherOutBillCompletedEventHandler set_AuditOtherOutBillCompleted;
         
-        public event get_StockOutStyleCompletedEventHandler get_StockOutStyleCompleted;
         
-        public event set_SaveOtherOutBill_NewCompletedEventHandler set_SaveOtherOutBill_NewCompleted;
         
-        public event set_SaveOtherOutBill_OBDAREXCompletedEventHandler set_SaveOtherOutBill_OBDAREXCompleted;
         
-        public event set_SavePOStockInBackBillCompletedEventHandler set_SavePOStockInBackBillCompleted;
         
-        public event set_SavePOStockInBackBill_NewCompletedEventHandler set_SavePOStockInBackBill_NewCompleted;
         
-        public event set_SavePOStockInBackBill_OBDAREXCompletedEventHandler set_SavePOStockInBackBill_OBDAREXCompleted;
         
-        public event set_SavePOStockInBillCompletedEventHandler set_SavePOStockInBillCompleted;
         
-        public event set_CheckAddPOStockInBillCompletedEventHandler set_CheckAddPOStockInBillCompleted;
         
-        public event set_CheckPOStockInBillCompletedEventHandler set_CheckPOStockInBillCompleted;
         
-        public event set_AuditPOStockInBillCompletedEventHandler set_AuditPOStockInBillCompleted;
         
-        public event set_SavePOStockInBill_NewCompletedEventHandler set_SavePOStockInBill_NewCompleted;
         
-        public event set_SavePOStockInBill_OBDAREXCompletedEventHandler set_SavePOStockInBill_OBDAREXCompleted;
         
-        public event set_SaveProductInBill_MulSource_OBDAREXCompletedEventHandler set_SaveProductInBill_MulSource_OBDAREXCompleted;
         
-        public event set_CheckProductInBill_OBDAREXCompletedEventHandler set_CheckProductInBill_OBDAREXCompleted;
         
-        public event set_SaveProductInBackBillCompletedEventHandler set_SaveProductInBackBillCompleted;
         
-        public event set_SaveProductInBackBill_NewCompletedEventHandler set_SaveProductInBackBill_NewCompleted;
         
-        public event set_SaveProductInBillCompletedEventHandler set_SaveProductInBillCompleted;
         
-        public event set_CheckAddProductInBillCompletedEventHandler set_CheckAddProductInBillCompleted;
         
-        public event set_CheckProductInBillCompletedEventHandler set_CheckProductInBillCompleted;
         
-        public event set_AuditProductInBillCompletedEventHandler set_AuditProductInBillCompleted;
         
-        public event GetProductInBillCompletedEventHandler GetProductInBillCompleted;
         
-        public event set_SaveProductInBill_NewCompletedEventHandler set_SaveProductInBill_NewCompleted;
         
-        public event set_SaveProductInBill_OBDAREX_NewCompletedEventHandler set_SaveProductInBill_OBDAREX_NewCompleted;
         
-        public event set_SaveProductInBill_OBDAREXCompletedEventHandler set_SaveProductInBill_OBDAREXCompleted;
         
-        public event set_SaveEntrustInBackBillCompletedEventHandler set_SaveEntrustInBackBillCompleted;
         
-        public event set_SaveEntrustInBackBill_NewCompletedEventHandler set_SaveEntrustInBackBill_NewCompleted;
         
-        public event set_SaveEntrustInBillCompletedEventHandler set_SaveEntrustInBillCompleted;
         
-        public event set_CheckAddEntrustInBillCompletedEventHandler set_CheckAddEntrustInBillCompleted;
         
-        public event set_CheckEntrustInBillCompletedEventHandler set_CheckEntrustInBillCompleted;
         
-        public event set_AuditEntrustInBillCompletedEventHandler set_AuditEntrustInBillCompleted;
         
-        public event set_SaveEntrustInBill_NewCompletedEventHandler set_SaveEntrustInBill_NewCompleted;
         
-        public event set_SaveEntrustInBill_OBDAREXCompletedEventHandler set_SaveEntrustInBill_OBDAREXCompleted;
         
-        public event set_SaveOtherInBackBillCompletedEventHandler set_SaveOtherInBackBillCompleted;
         
-        public event set_SaveOtherInBackBill_NewCompletedEventHandler set_SaveOtherInBackBill_NewCompleted;
         
-        public event set_DelPonderationBillMain_Temp_InterIDAndSourceCompletedEventHandler set_DelPonderationBillMain_Temp_InterIDAndSourceCompleted;
         
-        public event set_DelPonderationBillMain_Temp_SourceInterIDCompletedEventHandler set_DelPonderationBillMain_Temp_SourceInterIDCompleted;
         
-        public event set_DelPonderationBillMain_Audit_Temp_InterIDAndSourceCompletedEventHandler set_DelPonderationBillMain_Audit_Temp_InterIDAndSourceCompleted;
         
-        public event set_DelPonderationBillMain_Temp_SourceInterDCompletedEventHandler set_DelPonderationBillMain_Temp_SourceInterDCompleted;
         
-        public event set_DelPonderationBillMain_Temp_FIFOCompletedEventHandler set_DelPonderationBillMain_Temp_FIFOCompleted;
         
-        public event GetKf_PonderationBillMain_Audit_TempCompletedEventHandler GetKf_PonderationBillMain_Audit_TempCompleted;
         
-        public event GetKf_PonderationBillMain_TempCompletedEventHandler GetKf_PonderationBillMain_TempCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_NewCompletedEventHandler GetKf_PonderationBillMain_Temp_NewCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_FIFO_NewCompletedEventHandler GetKf_PonderationBillMain_Temp_FIFO_NewCompleted;
         
-        public event GetKf_PonderationBillMainDetails_TempCompletedEventHandler GetKf_PonderationBillMainDetails_TempCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_SubCompletedEventHandler GetKf_PonderationBillMain_Temp_SubCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_Sub_FIFOCompletedEventHandler GetKf_PonderationBillMain_Temp_Sub_FIFOCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_Sub_FIFO_BillCompletedEventHandler GetKf_PonderationBillMain_Temp_Sub_FIFO_BillCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_SumCompletedEventHandler GetKf_PonderationBillMain_Temp_SumCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_OffLineCompletedEventHandler GetKf_PonderationBillMain_Temp_OffLineCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_FIFOCompletedEventHandler GetKf_PonderationBillMain_Temp_FIFOCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_CheckCompletedEventHandler GetKf_PonderationBillMain_Temp_CheckCompleted;
         
-        public event GetKf_PonderationBillMain_Temp_CheckStcokCompletedEventHandler GetKf_PonderationBillMain_Temp_CheckStcokCompleted;
         
-        public event Get_ICInventoryByBarCodeListCompletedEventHandler Get_ICInventoryByBarCodeListCompleted;
         
-        public event Get_ICInventoryByMaterIDCompletedEventHandler Get_ICInventoryByMaterIDCompleted;
         
-        public event GetCusAndBarCodeListCompletedEventHandler GetCusAndBarCodeListCompleted;
         
-        public event GetBarCode_TempCompletedEventHandler GetBarCode_TempCompleted;
         
-        public event set_UpDatePonderationBillMain_Temp_HRelationInterIDCompletedEventHandler set_UpDatePonderationBillMain_Temp_HRelationInterIDCompleted;
         
-        public event set_SaveICMOReportBill_AddCompletedEventHandler set_SaveICMOReportBill_AddCompleted;
         
-        public event GetSc_ICMOReportBill_HICMOInterID_chanliangCompletedEventHandler GetSc_ICMOReportBill_HICMOInterID_chanliangCompleted;
         
-        public event set_SaveQualityReportBillCompletedEventHandler set_SaveQualityReportBillCompleted;
         
         public event GetICMOReportBillNoCompletedEventHandler GetICMOReportBillNoCompleted;
         
@@ -1184,373 +1053,190 @@ namespace WebAPI.WebS {
         
         public event get_StockMoveStyleCompletedEventHandler get_StockMoveStyleCompleted;
         
-        public event set_SaveMoveStockStepOutBill_NewCompletedEventHandler set_SaveMoveStockStepOutBill_NewCompleted;
         
-        public event set_SaveMoveStockStepOutBill_OBDAREX_NewCompletedEventHandler set_SaveMoveStockStepOutBill_OBDAREX_NewCompleted;
         
-        public event set_SaveMoveStockStepInBill_NewCompletedEventHandler set_SaveMoveStockStepInBill_NewCompleted;
         
-        public event set_SaveMoveStockStepInBill_OBDAREX_NewCompletedEventHandler set_SaveMoveStockStepInBill_OBDAREX_NewCompleted;
         
-        public event set_SaveCheckStockBillCompletedEventHandler set_SaveCheckStockBillCompleted;
         
-        public event set_SaveCheckStockBill_WMSCompletedEventHandler set_SaveCheckStockBill_WMSCompleted;
         
-        public event Get_IsCheckStock_ICInventoryCompletedEventHandler Get_IsCheckStock_ICInventoryCompleted;
         
-        public event set_SaveSellOutBackBillCompletedEventHandler set_SaveSellOutBackBillCompleted;
         
-        public event set_SaveSellOutBackBill_NewCompletedEventHandler set_SaveSellOutBackBill_NewCompleted;
         
-        public event set_SaveSellOutBackBill_OBDAREXCompletedEventHandler set_SaveSellOutBackBill_OBDAREXCompleted;
         
-        public event set_SaveSellOutBillCompletedEventHandler set_SaveSellOutBillCompleted;
         
-        public event set_AuditSellOutBillCompletedEventHandler set_AuditSellOutBillCompleted;
         
-        public event set_SaveSellOutBill_NewCompletedEventHandler set_SaveSellOutBill_NewCompleted;
         
-        public event set_SaveSellOutBill_OBDAREX_NewCompletedEventHandler set_SaveSellOutBill_OBDAREX_NewCompleted;
         
-        public event set_SaveSellOutBill_OBDAREXCompletedEventHandler set_SaveSellOutBill_OBDAREXCompleted;
         
-        public event set_SaveStationInBillCompletedEventHandler set_SaveStationInBillCompleted;
         
-        public event set_SaveMESBeginWorkBillCompletedEventHandler set_SaveMESBeginWorkBillCompleted;
         
-        public event set_SaveStdWorkQtyBillCompletedEventHandler set_SaveStdWorkQtyBillCompleted;
         
-        public event GetSc_StdWorkQtyBill_HMaterIDCompletedEventHandler GetSc_StdWorkQtyBill_HMaterIDCompleted;
         
-        public event GetSc_StdWorkQtyBill_HICMOInterIDCompletedEventHandler GetSc_StdWorkQtyBill_HICMOInterIDCompleted;
         
-        public event set_CheckMateOutBill_OBDAREXCompletedEventHandler set_CheckMateOutBill_OBDAREXCompleted;
         
-        public event set_SaveMateOutBackBillCompletedEventHandler set_SaveMateOutBackBillCompleted;
         
-        public event set_SaveMateOutBackBill_NewCompletedEventHandler set_SaveMateOutBackBill_NewCompleted;
         
-        public event set_SaveMateOutBillCompletedEventHandler set_SaveMateOutBillCompleted;
         
-        public event Check_ICMOReportBillCompletedEventHandler Check_ICMOReportBillCompleted;
         
-        public event set_SaveICMOReportBill_CaiCompletedEventHandler set_SaveICMOReportBill_CaiCompleted;
         
-        public event GetKf_ProductInBackBillListCompletedEventHandler GetKf_ProductInBackBillListCompleted;
         
-        public event GetSc_XFICMOBillListCompletedEventHandler GetSc_XFICMOBillListCompleted;
         
-        public event GetXs_SeOutStockBillList_OBDAREXCompletedEventHandler GetXs_SeOutStockBillList_OBDAREXCompleted;
         
-        public event GetXs_SeOutStockBackBillList_OBDAREXCompletedEventHandler GetXs_SeOutStockBackBillList_OBDAREXCompleted;
         
-        public event GetKf_SellOutBillListCompletedEventHandler GetKf_SellOutBillListCompleted;
         
-        public event GetXs_SeOutStockBackBillListCompletedEventHandler GetXs_SeOutStockBackBillListCompleted;
         
-        public event GetXs_SeOrderBillRedListCompletedEventHandler GetXs_SeOrderBillRedListCompleted;
         
-        public event GetXs_SeOrderBillListCompletedEventHandler GetXs_SeOrderBillListCompleted;
         
-        public event GetXs_SeDownStockBillListCompletedEventHandler GetXs_SeDownStockBillListCompleted;
         
-        public event GetXs_SeOutStockBillListCompletedEventHandler GetXs_SeOutStockBillListCompleted;
         
-        public event GetCg_PoInStockBillUnCheckListCompletedEventHandler GetCg_PoInStockBillUnCheckListCompleted;
         
-        public event GetCg_PoInStockBillList_OBDAREXCompletedEventHandler GetCg_PoInStockBillList_OBDAREXCompleted;
         
-        public event GetCg_PoInStockBackBillList_OBDAREXCompletedEventHandler GetCg_PoInStockBackBillList_OBDAREXCompleted;
         
-        public event GetKf_POStockInBillListCompletedEventHandler GetKf_POStockInBillListCompleted;
         
-        public event GetCg_POInStockBackBillListCompletedEventHandler GetCg_POInStockBackBillListCompleted;
         
-        public event GetCg_POOrderBackBillListCompletedEventHandler GetCg_POOrderBackBillListCompleted;
         
-        public event GetCg_POInStockBillListCompletedEventHandler GetCg_POInStockBillListCompleted;
         
-        public event GetCg_POOrderBillListCompletedEventHandler GetCg_POOrderBillListCompleted;
         
-        public event GetKf_POStockInBackBillListCompletedEventHandler GetKf_POStockInBackBillListCompleted;
         
-        public event GetCg_UnCheckPoInStockBillListCompletedEventHandler GetCg_UnCheckPoInStockBillListCompleted;
         
-        public event GetKf_EntrustInBillListCompletedEventHandler GetKf_EntrustInBillListCompleted;
         
-        public event GetWW_WWOrderBackBillListCompletedEventHandler GetWW_WWOrderBackBillListCompleted;
         
-        public event GetKf_EntrustInBackBillListCompletedEventHandler GetKf_EntrustInBackBillListCompleted;
         
-        public event GetWW_WWPPBomList_OBDAREXCompletedEventHandler GetWW_WWPPBomList_OBDAREXCompleted;
         
-        public event GetKf_EntrustOutBillListCompletedEventHandler GetKf_EntrustOutBillListCompleted;
         
-        public event GetWW_WWPPBomBackListCompletedEventHandler GetWW_WWPPBomBackListCompleted;
         
-        public event GetWW_WWOrderBillListCompletedEventHandler GetWW_WWOrderBillListCompleted;
         
-        public event GetWW_WWPPBomListCompletedEventHandler GetWW_WWPPBomListCompleted;
         
-        public event GetKf_EntrustOutBackBillListCompletedEventHandler GetKf_EntrustOutBackBillListCompleted;
         
-        public event GetKf_XCMoveStockBillListCompletedEventHandler GetKf_XCMoveStockBillListCompleted;
         
-        public event GetKf_MoveStockBillList_OBDAREXCompletedEventHandler GetKf_MoveStockBillList_OBDAREXCompleted;
         
-        public event GetKf_MoveStockRequestBillListCompletedEventHandler GetKf_MoveStockRequestBillListCompleted;
         
-        public event GetKf_MoveStockBillListCompletedEventHandler GetKf_MoveStockBillListCompleted;
         
-        public event GetKf_MoveStockStepOutBillListCompletedEventHandler GetKf_MoveStockStepOutBillListCompleted;
         
-        public event GetKf_StockOutRequestBillListCompletedEventHandler GetKf_StockOutRequestBillListCompleted;
         
-        public event GetKf_OtherOutBillListCompletedEventHandler GetKf_OtherOutBillListCompleted;
         
-        public event GetKf_OtherOutBackBillListCompletedEventHandler GetKf_OtherOutBackBillListCompleted;
         
-        public event GetKf_OtherInBillListCompletedEventHandler GetKf_OtherInBillListCompleted;
         
-        public event GetKf_OtherInBackBillListCompletedEventHandler GetKf_OtherInBackBillListCompleted;
         
-        public event GetKF_ChangeBoxBillListCompletedEventHandler GetKF_ChangeBoxBillListCompleted;
         
-        public event Get_Assembly_CPBarCodeCompletedEventHandler Get_Assembly_CPBarCodeCompleted;
         
-        public event Get_Assembly_PJBarCodeCompletedEventHandler Get_Assembly_PJBarCodeCompleted;
         
-        public event GetSc_AssemblyBillCompletedEventHandler GetSc_AssemblyBillCompleted;
         
-        public event set_DelSc_AssemblyBillCompletedEventHandler set_DelSc_AssemblyBillCompleted;
         
-        public event set_SavePackSplitBill_TempCompletedEventHandler set_SavePackSplitBill_TempCompleted;
         
-        public event set_SavePackSplitBillCompletedEventHandler set_SavePackSplitBillCompleted;
         
-        public event GetSc_PackSplitBillSub_TempCompletedEventHandler GetSc_PackSplitBillSub_TempCompleted;
         
-        public event set_SavePackDoubleBill_TempCompletedEventHandler set_SavePackDoubleBill_TempCompleted;
         
-        public event set_SavePackDoubleBillCompletedEventHandler set_SavePackDoubleBillCompleted;
         
-        public event GetSc_PackDoubleBillSub_TempCompletedEventHandler GetSc_PackDoubleBillSub_TempCompleted;
         
-        public event set_SavePackUnionBill_TempCompletedEventHandler set_SavePackUnionBill_TempCompleted;
         
-        public event set_SavePackUnionBillCompletedEventHandler set_SavePackUnionBillCompleted;
         
-        public event GetSc_PackUnionBillSub_TempCompletedEventHandler GetSc_PackUnionBillSub_TempCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Select_CheckCompletedEventHandler set_SavePonderationBillMain_Temp_Select_CheckCompleted;
         
-        public event set_SavePonderationBillMain_Temp_SelectCompletedEventHandler set_SavePonderationBillMain_Temp_SelectCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Select_QtyCompletedEventHandler set_SavePonderationBillMain_Temp_Select_QtyCompleted;
         
-        public event set_SavePonderationBillMain_Temp_SingleCheckAddCompletedEventHandler set_SavePonderationBillMain_Temp_SingleCheckAddCompleted;
         
-        public event set_SavePonderationBillMain_TempCompletedEventHandler set_SavePonderationBillMain_TempCompleted;
         
-        public event set_SavePonderationBillMain_Temp_QtyCompletedEventHandler set_SavePonderationBillMain_Temp_QtyCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Qty_FIFOCompletedEventHandler set_SavePonderationBillMain_Temp_Qty_FIFOCompleted;
         
-        public event set_SavePonderationBillMain_Temp_FIFOCompletedEventHandler set_SavePonderationBillMain_Temp_FIFOCompleted;
         
-        public event set_SavePonderationBillMain_Temp_NoCodeCompletedEventHandler set_SavePonderationBillMain_Temp_NoCodeCompleted;
         
-        public event set_SavePonderationBillMain_Temp_SourceCompletedEventHandler set_SavePonderationBillMain_Temp_SourceCompleted;
         
-        public event set_SavePonderationBillMain_Temp_CheckStcokCompletedEventHandler set_SavePonderationBillMain_Temp_CheckStcokCompleted;
         
-        public event set_SavePonderationBillMain_Aduit_Temp_Source_FastCompletedEventHandler set_SavePonderationBillMain_Aduit_Temp_Source_FastCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_FastCompletedEventHandler set_SavePonderationBillMain_Temp_Source_FastCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_MateOutCompletedEventHandler set_SavePonderationBillMain_Temp_Source_MateOutCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompletedEventHandler set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_Fast_OBDAREXCompletedEventHandler set_SavePonderationBillMain_Temp_Source_Fast_OBDAREXCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_Fast_OBDAREX_CGCompletedEventHandler set_SavePonderationBillMain_Temp_Source_Fast_OBDAREX_CGCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompletedEventHandler set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_Fast_FIFOCompletedEventHandler set_SavePonderationBillMain_Temp_Source_Fast_FIFOCompleted;
         
-        public event set_SavePonderationBillMain_Temp_Source_Fast_FIFO_OBDAREXCompletedEventHandler set_SavePonderationBillMain_Temp_Source_Fast_FIFO_OBDAREXCompleted;
         
-        public event set_SavePonderationBillMain_Temp_CheckAddCompletedEventHandler set_SavePonderationBillMain_Temp_CheckAddCompleted;
         
-        public event set_SavePonderationBillMain_Temp_CheckAdd_QtyCompletedEventHandler set_SavePonderationBillMain_Temp_CheckAdd_QtyCompleted;
         
-        public event set_SavePonderationBillMain_Audit_TempCompletedEventHandler set_SavePonderationBillMain_Audit_TempCompleted;
         
-        public event set_SavePonderationBillMain_Temp_CheckCompletedEventHandler set_SavePonderationBillMain_Temp_CheckCompleted;
         
-        public event set_ClearPonderationBillMain_Temp_ChangGuiCompletedEventHandler set_ClearPonderationBillMain_Temp_ChangGuiCompleted;
         
-        public event set_SavePonderationBillMain_Temp_ChangGuiCompletedEventHandler set_SavePonderationBillMain_Temp_ChangGuiCompleted;
         
-        public event set_PonderationBillMain_Temp_CheckQtyCompletedEventHandler set_PonderationBillMain_Temp_CheckQtyCompleted;
         
-        public event set_DelPonderationBillMain_TempCompletedEventHandler set_DelPonderationBillMain_TempCompleted;
         
-        public event set_DelPonderationBillMain_Temp_BarCodeCompletedEventHandler set_DelPonderationBillMain_Temp_BarCodeCompleted;
         
         public event set_DelPonderationBillMain_Temp_InterIDCompletedEventHandler set_DelPonderationBillMain_Temp_InterIDCompleted;
         
-        public event HelloWorldCompletedEventHandler HelloWorldCompleted;
         
-        public event GetMaterialListCompletedEventHandler GetMaterialListCompleted;
         
-        public event GetProcessListCompletedEventHandler GetProcessListCompleted;
         
-        public event GetProcessList2CompletedEventHandler GetProcessList2Completed;
         
-        public event GetWarehouseListCompletedEventHandler GetWarehouseListCompleted;
         
-        public event GetSupplierListCompletedEventHandler GetSupplierListCompleted;
         
-        public event GetCustomerListCompletedEventHandler GetCustomerListCompleted;
         
-        public event GetDepartmentListCompletedEventHandler GetDepartmentListCompleted;
         
-        public event GetEmployeeListCompletedEventHandler GetEmployeeListCompleted;
         
-        public event GetStockPlaceListCompletedEventHandler GetStockPlaceListCompleted;
         
-        public event GetItem30JiTaiListCompletedEventHandler GetItem30JiTaiListCompleted;
         
-        public event GetBadReasonListCompletedEventHandler GetBadReasonListCompleted;
         
-        public event GetSourceListCompletedEventHandler GetSourceListCompleted;
         
-        public event GetSourceInfoByNumberCompletedEventHandler GetSourceInfoByNumberCompleted;
         
-        public event GetSourceInfoByNameCompletedEventHandler GetSourceInfoByNameCompleted;
         
-        public event GetSourceInfoByIDCompletedEventHandler GetSourceInfoByIDCompleted;
         
-        public event GetGroupListCompletedEventHandler GetGroupListCompleted;
         
-        public event GetEmpInfoByNumberCompletedEventHandler GetEmpInfoByNumberCompleted;
         
-        public event GetEmpInfoByIDCompletedEventHandler GetEmpInfoByIDCompleted;
         
-        public event GetSupInfoByNumberCompletedEventHandler GetSupInfoByNumberCompleted;
         
-        public event GetCusInfoByNumberCompletedEventHandler GetCusInfoByNumberCompleted;
         
-        public event GetSPInfoByNumberCompletedEventHandler GetSPInfoByNumberCompleted;
         
-        public event GetSPInfoByNumber_WhCompletedEventHandler GetSPInfoByNumber_WhCompleted;
         
-        public event GetGroupInfoByIDCompletedEventHandler GetGroupInfoByIDCompleted;
         
-        public event GetGroupInfoByNumberCompletedEventHandler GetGroupInfoByNumberCompleted;
         
-        public event GetGroupInfoByNameCompletedEventHandler GetGroupInfoByNameCompleted;
         
-        public event GetSupInfoByIDCompletedEventHandler GetSupInfoByIDCompleted;
         
-        public event GetWhInfoByIDCompletedEventHandler GetWhInfoByIDCompleted;
         
-        public event GetWhInfoByIDandOrgCompletedEventHandler GetWhInfoByIDandOrgCompleted;
         
-        public event GetWhInfoByNumberCompletedEventHandler GetWhInfoByNumberCompleted;
         
-        public event GetCusInfoByIDCompletedEventHandler GetCusInfoByIDCompleted;
         
-        public event GetDeptInfoByIDCompletedEventHandler GetDeptInfoByIDCompleted;
         
-        public event GetDeptInfoByNumberCompletedEventHandler GetDeptInfoByNumberCompleted;
         
-        public event GetSPInfoByIDCompletedEventHandler GetSPInfoByIDCompleted;
         
-        public event GetSPInfoByIDandHWHIDCompletedEventHandler GetSPInfoByIDandHWHIDCompleted;
         
-        public event GetSPInfoByIDandHWHIDandOrgCompletedEventHandler GetSPInfoByIDandHWHIDandOrgCompleted;
         
-        public event GetItem30JiTaiInfoByIDCompletedEventHandler GetItem30JiTaiInfoByIDCompleted;
         
-        public event GetBadReasonInfoByIDCompletedEventHandler GetBadReasonInfoByIDCompleted;
         
-        public event GetUnitList_OBDAREXCompletedEventHandler GetUnitList_OBDAREXCompleted;
         
-        public event GetMaterialList_OBDAREXCompletedEventHandler GetMaterialList_OBDAREXCompleted;
         
-        public event GetProcessList_OBDAREXCompletedEventHandler GetProcessList_OBDAREXCompleted;
         
-        public event GetProcessList2_OBDAREXCompletedEventHandler GetProcessList2_OBDAREXCompleted;
         
-        public event GetWarehouseList_OBDAREXCompletedEventHandler GetWarehouseList_OBDAREXCompleted;
         
-        public event GetSupplierList_OBDAREXCompletedEventHandler GetSupplierList_OBDAREXCompleted;
         
-        public event GetCustomerList_OBDAREXCompletedEventHandler GetCustomerList_OBDAREXCompleted;
         
-        public event GetDepartmentList_OBDAREXCompletedEventHandler GetDepartmentList_OBDAREXCompleted;
         
-        public event GetEmployeeList_OBDAREXCompletedEventHandler GetEmployeeList_OBDAREXCompleted;
         
-        public event GetStockPlaceList_OBDAREXCompletedEventHandler GetStockPlaceList_OBDAREXCompleted;
         
-        public event GetSourceList_OBDAREXCompletedEventHandler GetSourceList_OBDAREXCompleted;
         
-        public event GetGroupList_OBDAREXCompletedEventHandler GetGroupList_OBDAREXCompleted;
         
-        public event GetEmpInfoByNumber_OBDAREXCompletedEventHandler GetEmpInfoByNumber_OBDAREXCompleted;
         
-        public event GetEmpInfoByID_OBDAREXCompletedEventHandler GetEmpInfoByID_OBDAREXCompleted;
         
-        public event GetSupInfoByNumber_OBDAREXCompletedEventHandler GetSupInfoByNumber_OBDAREXCompleted;
         
-        public event GetCusInfoByNumber_OBDAREXCompletedEventHandler GetCusInfoByNumber_OBDAREXCompleted;
         
-        public event GetSPInfoByNumber_OBDAREXCompletedEventHandler GetSPInfoByNumber_OBDAREXCompleted;
         
-        public event GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler GetSPInfoByNumber_Wh_OBDAREXCompleted;
         
-        public event GetSupInfoByID_OBDAREXCompletedEventHandler GetSupInfoByID_OBDAREXCompleted;
         
-        public event GetWhInfoByID_OBDAREXCompletedEventHandler GetWhInfoByID_OBDAREXCompleted;
         
-        public event GetTxtNameIDBySPID_OBDAREXCompletedEventHandler GetTxtNameIDBySPID_OBDAREXCompleted;
         
-        public event GetWhInfoByNumber_OBDAREXCompletedEventHandler GetWhInfoByNumber_OBDAREXCompleted;
         
-        public event GetCusInfoByID_OBDAREXCompletedEventHandler GetCusInfoByID_OBDAREXCompleted;
         
-        public event GetDeptInfoByID_OBDAREXCompletedEventHandler GetDeptInfoByID_OBDAREXCompleted;
         
-        public event GetDeptInfoByNumber_OBDAREXCompletedEventHandler GetDeptInfoByNumber_OBDAREXCompleted;
         
-        public event GetSPInfoByID_OBDAREXCompletedEventHandler GetSPInfoByID_OBDAREXCompleted;
         
-        public event get_SaveMaterialFormServerCompletedEventHandler get_SaveMaterialFormServerCompleted;
         
-        public event get_SaveWarehouseFormServerCompletedEventHandler get_SaveWarehouseFormServerCompleted;
         
-        public event get_SaveStockPlaceFormServerCompletedEventHandler get_SaveStockPlaceFormServerCompleted;
         
-        public event get_SaveDepartmentFormServerCompletedEventHandler get_SaveDepartmentFormServerCompleted;
         
-        public event get_SaveUnitFormServerCompletedEventHandler get_SaveUnitFormServerCompleted;
         
-        public event set_SaveSc_ProcExchReportCompletedEventHandler set_SaveSc_ProcExchReportCompleted;
         
-        public event GetSc_PPBomBillList_OBDAREXCompletedEventHandler GetSc_PPBomBillList_OBDAREXCompleted;
         
-        public event GetKf_MateOutBillList_OBDAREXCompletedEventHandler GetKf_MateOutBillList_OBDAREXCompleted;
         
-        public event GetKf_MateOutBillListCompletedEventHandler GetKf_MateOutBillListCompleted;
         
-        public event GetSc_PPBomBackBillListCompletedEventHandler GetSc_PPBomBackBillListCompleted;
         
-        public event GetSc_PPBomBillListCompletedEventHandler GetSc_PPBomBillListCompleted;
         
         public event GetKf_MateOutBackBillListCompletedEventHandler GetKf_MateOutBackBillListCompleted;
         

@@ -441,7 +441,7 @@ namespace WebAPI.Controllers
     /// 条码扫描
     /// </summary>
     [HttpGet]
-    [Route("Kf_EntrustInBill/get_CheckTypeByBarCode_All_Json")]
+    [Route("EntrustOut/get_CheckTypeByBarCode_All_Json")]
     public object get_CheckTypeByBarCode_All_Json(string sCode //条码
         , long sInterID// 内码
         , string HBillType//单据类型

@@ -76,7 +76,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sSession = Models.Common.GetSession();
+                string sSession = Common.GetSession();
                 return sSession;
             }
             catch (Exception e)

@@ -76,70 +76,15 @@ namespace WebAPI.WebS
             remove { gi -= value; }
         }
 
-        public event GetICMOReportBillNoCompletedEventHandler GetICMOReportBillNoCompleted
-        {
-            add { gj += value; }
-            remove { gj -= value; }
-        }
 
-        public event set_SaveICMOReportBillCompletedEventHandler set_SaveICMOReportBillCompleted
-        {
-            add { gk += value; }
-            remove { gk -= value; }
-        }
 
-        public event set_SaveICMOReportBillMulCompletedEventHandler set_SaveICMOReportBillMulCompleted
-        {
-            add { gl += value; }
-            remove { gl -= value; }
-        }
 
-        public event GetSc_ICMOReportBill_HICMOInterIDCompletedEventHandler GetSc_ICMOReportBill_HICMOInterIDCompleted
-        {
-            add { gm += value; }
-            remove { gm -= value; }
-        }
 
-        public event set_SaveICMOReportBill_NewCompletedEventHandler set_SaveICMOReportBill_NewCompleted
-        {
-            add { gn += value; }
-            remove { gn -= value; }
-        }
 
-        public event set_SaveICMOReportBill_OBDAREX_NewCompletedEventHandler set_SaveICMOReportBill_OBDAREX_NewCompleted
-        {
-            add { go += value; }
-            remove { go -= value; }
-        }
 
-        public event set_SaveICMOReportBill_LayuiCompletedEventHandler set_SaveICMOReportBill_LayuiCompleted
-        {
-            add { gp += value; }
-            remove { gp -= value; }
-        }
 
-        public event set_SaveICMOReportBill_OBDAREX_LayuiCompletedEventHandler set_SaveICMOReportBill_OBDAREX_LayuiCompleted
-        {
-            add { gq += value; }
-            remove { gq -= value; }
-        }
 
-        public event set_SaveMoveBill_OBDAREXCompletedEventHandler set_SaveMoveBill_OBDAREXCompleted
-        {
-            add { gr += value; }
-            remove { gr -= value; }
-        }
 
-        public event set_SaveMoveStockBillCompletedEventHandler set_SaveMoveStockBillCompleted
-        {
-            add { gs += value; }
-            remove { gs -= value; }
-        }
 
-        public event set_CheckXCMoveStockBillCompletedEventHandler set_CheckXCMoveStockBillCompleted
-        {
-            add { gt += value; }
-            remove { gt -= value; }
-        }
     }
 }

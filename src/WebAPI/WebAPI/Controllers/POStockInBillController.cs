@@ -1,5 +1,4 @@
 using Model;
-using Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Pub_Class;

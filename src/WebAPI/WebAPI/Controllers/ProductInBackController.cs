@@ -43,7 +43,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sJsonSession = WebAPI.Common.GetSession();
+                string sJsonSession = Common.GetSession();
                 return sJsonSession;
             }
             catch (Exception)

@@ -8,8 +8,6 @@ using Model;
 using System.Data;
 using WebAPI.Models;
 using Newtonsoft.Json;
-using WebActivatorEx;
-using Swashbuckle.Application;
 using Pub_Class;
 using DBUtility;
 

@@ -10,7 +10,6 @@ using SQLHelper;
 using DAL;
 using Pub_Class;
 using System.Data;
-using Kingdee.BOS.WebApi.Client;
 
 namespace WebAPI.Controllers
 {

@@ -12,8 +12,6 @@ using Newtonsoft.Json.Linq;
 using Model;
 using System.Web.SessionState;//会话状态值的命名空间
 using System.Web;
-using Kingdee.BOS.WebApi.Client;
-using Kingdee.BOS.Util;
 using DBUtility;
 
 namespace WebAPI.Controllers

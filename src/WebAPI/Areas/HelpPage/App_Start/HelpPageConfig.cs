@@ -2,7 +2,6 @@ using System.Net.Http.Headers;
 using System.Web;
 using System.Web.Http;
 using System.Web.Http.Description;
-using WebAPI.Areas.HelpPage.ModelDescriptions;
 using WebAPI.Areas.HelpPage.Models;
 
 namespace WebAPI.Areas.HelpPage

@@ -66,7 +66,7 @@ namespace WebAPI.Controllers
         [Route("ProductIn/get_CheckTypeByBarCode_Json")]
         public object get_CheckTypeByBarCode_Json(string sCode, long sInterID, string sBillNo, string sBillType, string sMaker, long WhID, long SPID, double sQty, bool sRedBlue, bool SourceFlag, string sSourceBillNo, string sSourceType, long HOWNERID)
         {
-            oBar = webserver.get_CheckTypeByBarCode(sCode, sInterID, sBillType, sBillNo, sMaker, WhID, SPID, sQty, sRedBlue, SourceFlag, sSourceBillNo, sSourceType, HOWNERID, out ClsPub.sErrInfo);
+            oBar = webserver.get_CheckTypeByBarCode(sCode, sInterID, sBillType, sBillNo, sMaker, WhID, SPID, sQty, sRedBlue, SourceFlag, sSourceBillNo, sSourceType, HOWNERID, ref ClsPub.sErrInfo);
             if (oBar == null)
             {
                 objJsonResult.code = "0";
@@ -95,7 +95,7 @@ namespace WebAPI.Controllers
             {
                 HBillType = "1245";
             }
-            oBar = webserver.get_CheckTypeByBarCode_All(sCode, sInterID, HBillType, sBillNo, sMaker, WhID, SPID, sQty, sRedBlue, SourceFlag, sSourceBillNo, sSourceType, HOWNERID, out ClsPub.sErrInfo);
+            oBar = webserver.get_CheckTypeByBarCode_All(sCode, sInterID, HBillType, sBillNo, sMaker, WhID, SPID, sQty, sRedBlue, SourceFlag, sSourceBillNo, sSourceType, HOWNERID, ref ClsPub.sErrInfo);
             if (oBar == null)
             {
                 objJsonResult.code = "0";
@@ -228,7 +228,7 @@ namespace WebAPI.Controllers
                     HDeptID = ClsPub.isLong(ds.Tables[0].Rows[0]["HDeptID"]);
                     HDeptName = Convert.ToString(ds.Tables[0].Rows[0]["HDeptName"]);
 
-                    if (webserver.set_SavePonderationBillMain_Temp_Source_Fast(sInterID, sBillNo, HBillType, HSourceBillNo, HSourceBillType, "蓝字", out ClsPub.sErrInfo))
+                    if (webserver.set_SavePonderationBillMain_Temp_Source_Fast(sInterID, sBillNo, HBillType, HSourceBillNo, HSourceBillType, "蓝字", ref ClsPub.sErrInfo))
                     {
                         objJsonResult.code = "0";
                         objJsonResult.count = 1;
@@ -264,9 +264,9 @@ namespace WebAPI.Controllers
             {
                 long nHW = sWHID; long HSPID = sSPID;
                 string sErrInfo = ""; bool sRedBlueFlag = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode,sInterID, out sRedBlueFlag, out sErrInfo);                
+                oView = webserver.get_InfoByBarCode_Source(sBarCode,sInterID, ref sRedBlueFlag, ref sErrInfo);                
 
-                if (!webserver.Get_CheckWhAndSP(sInterID, this.HBillType, sBarCode, sWHID, sSPID, out nHW, out HSPID, out sErrInfo))
+                if (!webserver.Get_CheckWhAndSP(sInterID, this.HBillType, sBarCode, sWHID, sSPID, ref nHW, ref HSPID, ref sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 0;
@@ -297,7 +297,7 @@ namespace WebAPI.Controllers
                 model.HSTOCKORGID = 0;
                 model.HOWNERID = 0;
 
-                if (webserver.set_SavePonderationBillMain_Temp_Qty(model, sQty, out ClsPub.sErrInfo))
+                if (webserver.set_SavePonderationBillMain_Temp_Qty(model, sQty, ref ClsPub.sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;
@@ -338,7 +338,7 @@ namespace WebAPI.Controllers
                 oProductInBillMainList[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 oProductInBillMainList[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
                 string HBillType = oProductInBillMainList[0].HBillType;
-                if (webserver.set_SaveProductInBill_New(oProductInBillMainList[0], HBillType, out ClsPub.sErrInfo))
+                if (webserver.set_SaveProductInBill_New(oProductInBillMainList[0], HBillType, ref ClsPub.sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;
@@ -373,7 +373,7 @@ namespace WebAPI.Controllers
             string sErrInfo = string.Empty;
             try
             {
-                if (webserver.set_DelPonderationBillMain_Temp_InterIDAndSource(HInterID, HMaterID, HAuxPropID, HMTONo, HSourceInterID, HSourceEntryID, sHBillType, out sErrInfo))
+                if (webserver.set_DelPonderationBillMain_Temp_InterIDAndSource(HInterID, HMaterID, HAuxPropID, HMTONo, HSourceInterID, HSourceEntryID, sHBillType, ref sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;
@@ -410,7 +410,7 @@ namespace WebAPI.Controllers
             string sErrInfo = string.Empty;
             try
             {
-                if (webserver.DeleteBillList(sHInterID, out sErrInfo))
+                if (webserver.DeleteBillList(sHInterID, ref sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;

@@ -84,7 +84,7 @@ namespace WebAPI.Controllers
                 dtJson.Columns.Add("HWorkerID", typeof(long));
                 dtJson.Columns.Add("HSNNumber", typeof(string));
 
-                if (webserver.Get_Assembly_PJBarCode(sPJCode, sCPCode,sInterID, sBillNo, sMaker,HWorkerID, HSNNumber, out ClsPub.sErrInfo))
+                if (webserver.Get_Assembly_PJBarCode(sPJCode, sCPCode,sInterID, sBillNo, sMaker,HWorkerID, HSNNumber, ref ClsPub.sErrInfo))
                 {
                     DataRow dr = dtJson.NewRow();
                     dtJson.Rows.Add(dr);
@@ -177,7 +177,7 @@ namespace WebAPI.Controllers
             string sErrInfo = string.Empty;
             try
             {
-                if (webserver.set_DelSc_AssemblyBill(sInterID, sBarCode, out sErrInfo))
+                if (webserver.set_DelSc_AssemblyBill(sInterID, sBarCode, ref sErrInfo))
                 {
                     objjson.code = "0";
                     objjson.count = 1;

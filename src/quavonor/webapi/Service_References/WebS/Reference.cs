@@ -6,30 +6,10 @@ namespace WebAPI.WebS {
     
     public partial class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public event set_AuditMateOutBillCompletedEventHandler set_AuditMateOutBillCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
-        }
         
-        public event GetKf_MateOutBill_K3_SourceCompletedEventHandler GetKf_MateOutBill_K3_SourceCompleted {
-            add { dd += value; }
-            remove { dd -= value; }
-        }
         
-        public event set_SaveMateOutBill_NewCompletedEventHandler set_SaveMateOutBill_NewCompleted {
-            add { de += value; }
-            remove { de -= value; }
-        }
         
-        public event set_SaveMateOutBill_OBDAREXCompletedEventHandler set_SaveMateOutBill_OBDAREXCompleted {
-            add { df += value; }
-            remove { df -= value; }
-        }
         
-        public event set_SaveEntrustInBackBill_OBDAREXCompletedEventHandler set_SaveEntrustInBackBill_OBDAREXCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
-        }
         
         public event set_SaveEntrustOutBackBillCompletedEventHandler set_SaveEntrustOutBackBillCompleted {
             add { dh += value; }

@@ -1,0 +1,9 @@
+namespace Model
+{
+    /// <summary>
+    /// 与 WebS 同名数据类合并
+    /// </summary>
+    public class ClsKf_MoveStockBillMain : WebAPI.WebS.ClsKf_MoveStockBillMain
+    {
+    }
+}
