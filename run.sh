@@ -64,7 +64,8 @@ CONF
   nohup nginx -p "$HOST" -c "$HOST/nginx.conf" > "$HOST/logs/nginx.log" 2>&1 &
   echo $! > "$HOST/nginx.pid.run"
   for i in $(seq 1 60); do
-    if curl -s -o /dev/null -m 60 http://127.0.0.1:8080/Help; then break; fi
+    code=$(curl -s -o /dev/null -w '%{http_code}' -m 120 http://127.0.0.1:8080/Help || true)
+    if [ "$code" = "200" ]; then break; fi
     sleep 1
   done
 }

@@ -102,6 +102,29 @@ CREATE TABLE KF_PonderationBillMain_Temp (
 -- MES stations, process cards, routings; assembly
 -- ===================================================================
 -- @@SECTION mes
+-- 生产汇报单（由 stubs/WebService1 的服务写入）
+CREATE TABLE Sc_ICMOReportBillMain (
+  HInterID BIGINT NOT NULL PRIMARY KEY,
+  HBillNo VARCHAR(50) NOT NULL DEFAULT '',
+  HDate DATETIME NULL,
+  HDeptID BIGINT NOT NULL DEFAULT 0,
+  HPRDORGID BIGINT NOT NULL DEFAULT 0,
+  HEmpID BIGINT NOT NULL DEFAULT 0,
+  HRemark VARCHAR(200) NOT NULL DEFAULT '',
+  HMaker VARCHAR(50) NOT NULL DEFAULT '',
+  HSourceType VARCHAR(20) NOT NULL DEFAULT ''
+);
+CREATE TABLE Sc_ICMOReportBillSub (
+  HInterID BIGINT NOT NULL,
+  HEntryID INT NOT NULL,
+  HMaterID BIGINT NOT NULL DEFAULT 0,
+  HQty DOUBLE NOT NULL DEFAULT 0,
+  HBarCode VARCHAR(100) NOT NULL DEFAULT '',
+  HSourceInterID BIGINT NOT NULL DEFAULT 0,
+  HSourceEntryID BIGINT NOT NULL DEFAULT 0,
+  HSourceBillNo VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (HInterID, HEntryID)
+);
 -- 进站单（工序汇报）
 CREATE TABLE Sc_StationInBillMain (
   HInterID BIGINT NOT NULL PRIMARY KEY,

@@ -1,0 +1,24 @@
+using DBUtility;
+using Model;
+
+namespace DAL
+{
+    /// <summary>
+    /// 其他出库单：PDA扫描记录生成K3出入库单
+    /// </summary>
+    public class ClsKf_OtherOutBill : ClsXt_BaseBill
+    {
+        public ClsKf_OtherOutBillMain omodel = new ClsKf_OtherOutBillMain();//表头信息
+
+        #region//PDA新增单据
+        /// <summary>
+        /// 生成其他出库单（FTranType 29）
+        /// </summary>
+        /// <returns>true：保存成功，false：保存失败，原因在sReturn</returns>
+        public bool AddBill_PDA(ref string sReturn)
+        {
+            return AddBill_K3(omodel, 29, omodel.HRedBlueFlag, omodel.HDeptID, omodel.HSupID, omodel.HSecManagerID, omodel.HKeeperID, ref sReturn);
+        }
+        #endregion
+    }
+}
