@@ -5,6 +5,6 @@ namespace DAL
     /// </summary>
     public class Cls_S_IF_POStockInBill_Lite : Cls_S_SourceBill_Lite
     {
-        public Cls_S_IF_POStockInBill_Lite() : base("h_v_IF_POStockInBillList") { }
+        public Cls_S_IF_POStockInBill_Lite() : base("h_v_IF_POInStockBillList") { }
     }
 }

@@ -30,8 +30,8 @@ namespace DBUtility
         #region//PDA扫描记录生成K3出入库单
         /// <summary>
         /// 方法功能：把暂存表KF_PonderationBillMain_Temp中本单（HInterID，表头有单据类型时再按HBillType）的扫描记录，
-        /// 写成K3出入库单：表头ICStockBill（FInterID = HInterID）一行，表体ICStockBillEntry每条扫描记录一行；
-        /// 同一事务内写完后删除本单暂存记录。红字单FROB = -1、数量记负数（K3红字单的存法）。
+        /// 写成K3出入库单：表头ICStockBill（FInterID = HInterID）一行，表体ICStockBillEntry每条扫描记录（数量不为0）一行；
+        /// 推入的源单行没扫到数量的不写。同一事务内写完后删除本单全部暂存记录。红字单FROB = -1、数量记负数（K3红字单的存法）。
         /// 表体仓库：FDCStockID/FDCSPID = 暂存HWhID/HStockPlaceID，FSCStockID/FSCSPID = 暂存HSCWHID/HOutStockPlaceID（调拨的调出方）。
         /// </summary>
         /// <param name="oMain">表头</param>
@@ -58,7 +58,7 @@ namespace DBUtility
                     sReturn = ds == null ? sReturn : "单据已保存，不能重复保存！" + oMain.HBillNo;
                     return false;
                 }
-                DataSet dsTemp = oCn.RunProcReturn("select * from KF_PonderationBillMain_Temp" + sTempWhere + " order by HItemID", "KF_PonderationBillMain_Temp", ref sReturn);
+                DataSet dsTemp = oCn.RunProcReturn("select * from KF_PonderationBillMain_Temp" + sTempWhere + " and HQty<>0 order by HItemID", "KF_PonderationBillMain_Temp", ref sReturn);
                 if (dsTemp == null || dsTemp.Tables[0].Rows.Count == 0)
                 {
                     oCn.RollBack();

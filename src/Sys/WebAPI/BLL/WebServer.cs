@@ -2576,7 +2576,7 @@ namespace WebAPI.BLL
                 }
             }
             #endregion
-            if (ObjPonderationBillMain_Temp_Ctl.AddNew_Source(sQty, ref sErrMsg) == true)
+            if (ObjPonderationBillMain_Temp_Ctl.AddNew_sQty(sQty, ref sErrMsg) == true)
             {
                 return true;
             }

@@ -465,6 +465,7 @@ namespace WebAPI.Controllers
                 list_Sub = JsonConvert.DeserializeObject<List<ClsSc_StationInBillSub>>(oString);
                 DAL.ClsSc_StationInBill oBill = new DAL.ClsSc_StationInBill();//新增
                 DAL.ClsSc_StationInBill oBillModify = new DAL.ClsSc_StationInBill();
+                oBill.DetailColl = list_Sub;
                 if (BillStatus == Pub_Class.ClsPub.Enum_BillStatus.Modify)//修改
                 {
                     oBill.omodel.HInterID = oBillModify.omodel.HInterID;
@@ -493,7 +494,7 @@ namespace WebAPI.Controllers
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 0;
-                    objJsonResult.Message = "上传失败！"+ Pub_Class.ClsPub.sErrInfo;
+                    objJsonResult.Message = "上传失败！"+ Pub_Class.ClsPub.sExeReturnInfo;
                     objJsonResult.data = null;
                     return objJsonResult;
                 }
