@@ -919,6 +919,10 @@ INSERT INTO SEOutStockEntry (FInterID, FEntryID, FItemID, FQty, FStockQty) VALUE
 INSERT INTO ICStockBill (FInterID, FBillNo, FTranType, FDate, FROB, FDeptID, FSupplyID, FBiller) VALUES
  (9001, 'CIN000001', 2, '2024-05-11', 1, 1, 0, 'admin'), (9002, 'XOUT000001', 21, '2024-05-11', 1, 4, 1, 'admin');
 INSERT INTO ICStockBillEntry (FInterID, FEntryID, FItemID, FQty, FDCStockID, FDCSPID, FNote) VALUES (9001, 1, 4, 5, 2, 2, ''), (9002, 1, 4, 2, 2, 2, '');
+-- @@SECTION seed-purchase-sales
+-- @@SECTION seed-product
+-- @@SECTION seed-material-entrust
+-- @@SECTION seed-other-transfer
 -- @@SECTION seed-mes
 -- 样例：工序 1 GX01 下料、2 GX02 装配、3 GX03 喷涂（委外）；工艺路线 GYLX0001（CP001）；
 --   流转卡 LZK0001（CP001，3 道工序 10/20/30）；进站单 JZD000001、委外进站单 JZD000002；出站单 CZD000001、委外出站单 CZD000002；

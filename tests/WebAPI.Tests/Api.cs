@@ -3,6 +3,8 @@ using System.Text;
 using System.Web.Http;
 using Newtonsoft.Json.Linq;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WebAPI.Tests
 {
     /// <summary>
