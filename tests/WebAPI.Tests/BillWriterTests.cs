@@ -1,9 +1,9 @@
 using System;
 using System.Data;
-using DAL;
 using Model;
 using Pub_Class;
 using SQLHelper;
+using WebAPI.BLL;
 using Xunit;
 
 namespace WebAPI.Tests
@@ -48,10 +48,10 @@ namespace WebAPI.Tests
             string sErr = "";
             Assert.True(new ClsCN().RunProc("insert into KF_PonderationBillMain_Temp (HInterID,HBillType,HMaterID,HQtyMust,HQty,HSourceInterID,HSourceEntryID,HSourceBillNo,HSourceBillType)"
                 + " values (" + lInterID + ",'1201',3,100,0,1001,1,'POORD000001','1102')", ref sErr), sErr);//推入的源单行，没扫数量
-            ClsKf_POStockInBill oBill = new ClsKf_POStockInBill();
-            oBill.omodel = Header<ClsKf_POStockInBillMain>(lInterID, "1201");
+            ClsKf_POStockInBillMain oMain = Header<ClsKf_POStockInBillMain>(lInterID, "1201");
 
-            Assert.True(oBill.AddBill_PDA(ref sErr), sErr);
+            Assert.True(new WebServer().set_SavePOStockInBill_New(oMain, "1201", ref sErr), sErr);
+            Assert.Equal("保存成功！T" + lInterID, sErr);
 
             DataTable dtMain = Rows("select FTranType,FROB,FBillNo from ICStockBill where FInterID=" + lInterID);
             Assert.Single(dtMain.Rows);
@@ -63,7 +63,7 @@ namespace WebAPI.Tests
             Assert.Equal("T" + lInterID + "-2", ClsPub.isStrNull(dtSub.Rows[1]["FNote"]));
             Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
 
-            Assert.False(oBill.AddBill_PDA(ref sErr));
+            Assert.False(new WebServer().set_SavePOStockInBill_New(oMain, "1201", ref sErr));
             Assert.Contains("已保存", sErr);
         }
 
@@ -71,11 +71,9 @@ namespace WebAPI.Tests
         public void EmptyBufferIsRefusedWithTheReason()
         {
             long lInterID = NewBuffer("1201", 0);
-            ClsKf_POStockInBill oBill = new ClsKf_POStockInBill();
-            oBill.omodel = Header<ClsKf_POStockInBillMain>(lInterID, "1201");
             string sErr = "";
 
-            Assert.False(oBill.AddBill_PDA(ref sErr));
+            Assert.False(new WebServer().set_SavePOStockInBill_New(Header<ClsKf_POStockInBillMain>(lInterID, "1201"), "-1", ref sErr));
             Assert.Contains("没有扫描记录", sErr);
             Assert.Empty(Rows("select FInterID from ICStockBill where FInterID=" + lInterID).Rows);
         }
@@ -84,11 +82,9 @@ namespace WebAPI.Tests
         public void SalesReturnIsWrittenRed()
         {
             long lInterID = NewBuffer("1247", 1);
-            ClsKf_SellOutBackBill oBill = new ClsKf_SellOutBackBill();
-            oBill.omodel = Header<ClsKf_ICStockBillMain>(lInterID, "1247");
             string sErr = "";
 
-            Assert.True(oBill.AddBill_PDA_NoSource(ref sErr), sErr);
+            Assert.True(new WebServer().set_SaveSellOutBackBill_New(Header<ClsKf_ICStockBillMain>(lInterID, "1247"), "1247", ref sErr), sErr);
 
             DataTable dtMain = Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
             Assert.Equal(21L, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));

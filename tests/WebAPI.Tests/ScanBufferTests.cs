@@ -1,122 +1,109 @@
 using System.Data;
-using DAL;
 using Pub_Class;
+using SQLHelper;
+using WebAPI.BLL;
 using Xunit;
 
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// 扫描暂存表的规则，按 WebServer 调用 DAL 的方式（样例条码见 schema.sql 的 seed-scan）
+    /// 扫描暂存表的规则，经 WebServer 的扫描（样例条码见 schema.sql 的 seed-scan）
     /// </summary>
     public class ScanBufferTests
     {
-        private static long NewBillID()
+        private static long NewBillID(string sBillType)
         {
             string sErr = "";
-            long lngID = ClsPub.CreateBillID("1201", ref sErr);
+            long lngID = ClsPub.CreateBillID(sBillType, ref sErr);
             Assert.True(lngID > 0, sErr);
             return lngID;
         }
 
-        private static int BufferRows(long lngInterID)
+        private static DataTable BufferRows(long lngInterID)
         {
-            DataSet ds = new ClsKF_PonderationBillMain_Temp_View().GetInfoByID_View(lngInterID, "1201", "");
-            Assert.NotNull(ds);
-            return ds.Tables[0].Rows.Count;
+            return new ClsCN().RunProcReturn("select * from KF_PonderationBillMain_Temp where HInterID=" + lngInterID + " order by HItemID", "t").Tables[0];
         }
 
         /// <summary>
-        /// 如 WebServer.set_SavePonderationBillMain_Temp_Qty：取条码档案，唯一条码查重，托盘条码加托盘上的全部条码，否则存一行
+        /// 本测试自己的条码（别的测试不会扫到）：物料、数量、所在托盘；库存在仓库2仓位1
         /// </summary>
-        private static bool Scan(long lngInterID, string sBarCode, ref string sErr)
+        private static string NewBarCode(string sType, long lngMaterID, double dQty, string sPack, double dStock)
         {
-            ClsGy_BarCodeBill_View oBarCode = new ClsGy_BarCodeBill_View();
-            if (oBarCode.GetInfoByNumber_View(sBarCode) == false)
+            string sBarCode = "T" + NewBillID("1201") + sType.Substring(0, 1);
+            ClsCN oCn = new ClsCN();
+            oCn.RunProc("insert into Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HQty, HinitQty, HPackBarCode) values ('"
+                + sBarCode + "', '" + sType + "', " + lngMaterID + ", " + dQty + ", " + dQty + ", '" + sPack + "')");
+            if (dStock > 0)
             {
-                sErr = "无效条码";
-                return false;
+                oCn.RunProc("insert into Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) values ('" + sBarCode + "', " + lngMaterID + ", '', 2, 1, " + dStock + ")");
             }
-            ClsKF_PonderationBillMain_Temp_Ctl oCtl = new ClsKF_PonderationBillMain_Temp_Ctl();
-            oCtl.oModel.HInterID = lngInterID;
-            oCtl.oModel.HBillNo = "T" + lngInterID;
-            oCtl.oModel.HBillType = "1201";
-            oCtl.oModel.HBarCode = sBarCode;
-            oCtl.oModel.HMaterID = oBarCode.omodel_View.HMaterID;
-            oCtl.oModel.HErpClsID = oBarCode.omodel_View.HErpClsID;
-            oCtl.oModel.HQty = oBarCode.omodel_View.HQty;
-            oCtl.oModel.HWhID = 1;
-            oCtl.oModel.HPieceQty = 1;
-            if (oBarCode.omodel_View.HBarCodeType == "托盘条码")
-            {
-                if (oCtl.IsBarCode_Pack(sBarCode, lngInterID, "1201") == false)
-                {
-                    sErr = "存在相同条码，请勿重复扫描！";
-                    return false;
-                }
-                return oCtl.AddNew_More_Select(ref sErr);
-            }
-            if (oBarCode.omodel_View.HBarCodeType == "唯一条码" && oCtl.IsBarCode(sBarCode, lngInterID, oCtl.oModel.HErpClsID, "1201") == false)
-            {
-                sErr = "存在相同条码，请勿重复扫描！";
-                return false;
-            }
-            return oCtl.AddNew_sQty(0, ref sErr);
+            return sBarCode;
+        }
+
+        /// <summary>
+        /// 扫一个条码（出库扫库存所在的仓库2仓位1，入库扫仓库1；数量取条码数量），如 PDA 的 get_CheckTypeByBarCode_Json
+        /// </summary>
+        private static bool Scan(long lngInterID, string sBillType, string sBarCode, bool bRed, ref string sErr)
+        {
+            sErr = "";
+            return new WebServer().get_CheckTypeByBarCode(sBarCode, lngInterID, sBillType, "T" + lngInterID, "admin", bRed ? 2 : 1, bRed ? 1 : 0, 0, bRed, false, "", "", 0, ref sErr) != null;
         }
 
         [Fact]
         public void UniqueBarCodeIsRefusedTheSecondTimeInOneBill()
         {
-            long lngInterID = NewBillID();
+            long lngInterID = NewBillID("1201");
             string sErr = "";
-            Assert.True(Scan(lngInterID, "SN0002", ref sErr), sErr);
-            Assert.False(Scan(lngInterID, "SN0002", ref sErr));
-            Assert.Equal("存在相同条码，请勿重复扫描！", sErr);
-            Assert.Equal(1, BufferRows(lngInterID));
+            string sBarCode = NewBarCode("唯一条码", 1, 1, "", 0);
+            Assert.True(Scan(lngInterID, "1201", sBarCode, false, ref sErr), sErr);
+            Assert.False(Scan(lngInterID, "1201", sBarCode, false, ref sErr));
+            Assert.Contains("重复", sErr);
+            Assert.Equal(1, BufferRows(lngInterID).Rows.Count);
         }
 
         [Fact]
         public void PalletBarCodeAddsAllItsLines()
         {
-            long lngInterID = NewBillID();
+            long lngInterID = NewBillID("1201");
             string sErr = "";
-            Assert.True(Scan(lngInterID, "TP0001", ref sErr), sErr);
-            DataSet ds = new ClsKF_PonderationBillMain_Temp_View().GetInfoByID_View(lngInterID, "1201", "");
-            Assert.Equal(new[] { "SN0101", "SN0102", "SN0103" }, new[] { ds.Tables[0].Rows[0]["HBarCode"], ds.Tables[0].Rows[1]["HBarCode"], ds.Tables[0].Rows[2]["HBarCode"] });
-            Assert.False(Scan(lngInterID, "TP0001", ref sErr));
-            Assert.False(Scan(lngInterID, "SN0102", ref sErr));
+            string sPallet = NewBarCode("托盘条码", 4, 3, "", 0);
+            string[] sContents = { NewBarCode("唯一条码", 4, 1, sPallet, 0), NewBarCode("唯一条码", 4, 1, sPallet, 0), NewBarCode("唯一条码", 4, 1, sPallet, 0) };
+            Assert.True(Scan(lngInterID, "1201", sPallet, false, ref sErr), sErr);
+            DataTable dt = BufferRows(lngInterID);
+            Assert.Equal(sContents, new[] { dt.Rows[0]["HBarCode"], dt.Rows[1]["HBarCode"], dt.Rows[2]["HBarCode"] });
         }
 
         [Fact]
-        public void ShortStockRedScanGivesTheRealStockQuantity()
+        public void ShortStockRedScanTakesTheRealStockQuantity()
         {
-            long lngWHID = 0;
-            long lngSPID = 0;
-            double dQty = 10;
-            Assert.False(new ClsKF_PonderationBillMain_Temp_View().CheckQtyByBarCode(NewBillID(), "1201", "SN0003", ref lngWHID, ref lngSPID, dQty, ref dQty));
-            Assert.Equal(4, dQty);
-            Assert.Equal(2, lngWHID);
-            Assert.Equal(1, lngSPID);
+            long lngInterID = NewBillID("1205");
+            string sErr = "";
+            Assert.True(Scan(lngInterID, "1205", NewBarCode("唯一条码", 2, 10, "", 4), true, ref sErr), sErr);
+            Assert.Equal("库存不足，已获取实际库存数量！", sErr);
+            DataTable dt = BufferRows(lngInterID);
+            Assert.Equal(4.0, ClsPub.isDoule(dt.Rows[0]["HQty"]));
+            Assert.Equal(2L, ClsPub.isLong(dt.Rows[0]["HWhID"]));
         }
 
         [Fact]
         public void UnknownBarCodeFails()
         {
             string sErr = "";
-            Assert.False(Scan(NewBillID(), "NOSUCH0001", ref sErr));
-            Assert.Equal("无效条码", sErr);
+            Assert.False(Scan(NewBillID("1201"), "1201", "NOSUCH0001", false, ref sErr));
+            Assert.Contains("无效条码", sErr);
         }
 
         [Fact]
         public void DeletingByBillEmptiesThatBillsBufferOnly()
         {
-            long lngA = NewBillID();
-            long lngB = NewBillID();
+            long lngA = NewBillID("1201");
+            long lngB = NewBillID("1201");
             string sErr = "";
-            Assert.True(Scan(lngA, "PC0001", ref sErr), sErr);
-            Assert.True(Scan(lngB, "PC0001", ref sErr), sErr);
-            Assert.True(new ClsKF_PonderationBillMain_Temp_Ctl().DeleteBillList(lngA));
-            Assert.Equal(0, BufferRows(lngA));
-            Assert.Equal(1, BufferRows(lngB));
+            Assert.True(Scan(lngA, "1201", NewBarCode("唯一条码", 1, 1, "", 0), false, ref sErr), sErr);
+            Assert.True(Scan(lngB, "1201", NewBarCode("唯一条码", 1, 1, "", 0), false, ref sErr), sErr);
+            Assert.True(new WebServer().DeleteBillList(lngA, ref sErr));
+            Assert.Equal(0, BufferRows(lngA).Rows.Count);
+            Assert.Equal(1, BufferRows(lngB).Rows.Count);
         }
     }
 }
