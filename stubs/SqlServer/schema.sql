@@ -429,6 +429,9 @@ BEGIN
     UNION ALL
     SELECT e.FInterID, e.FEntryID, e.FItemID, e.FQty - e.FStockQty
       FROM SEOutStock h JOIN SEOutStockEntry e ON e.FInterID = h.FInterID WHERE h.FBillNo = p_HBillNo AND e.FQty > e.FStockQty
+    UNION ALL
+    SELECT e.FInterID, e.FEntryID, e.FItemID, e.FQty
+      FROM ICStockBill h JOIN ICStockBillEntry e ON e.FInterID = h.FInterID WHERE h.FBillNo = p_HBillNo AND h.FTranType IN (2, 21) AND h.FROB = 1
   ) s
   LEFT JOIN Gy_Material m ON m.HItemID = s.HMaterID
   ORDER BY s.HInterID, s.HEntryID;
@@ -860,7 +863,7 @@ INSERT INTO Xt_BillNumber (HBillType, HBillName, HPrefix, HLength, HMaxID, HMaxN
 --   唯一条码 SN0001（物料1，库存1在仓库1）、SN0002（物料1，无库存）、SN0003（物料2，数量10，库存只有4在仓库2仓位1）
 --   带源单的唯一条码 SN0004（物料3，采购订单 POORD000001 源单类型1102 内码1001 分录1，供应商1）
 --   托盘条码 TP0001：SN0101、SN0102、SN0103（物料4 各1，库存在仓库2仓位2）；批次条码 PC0001（物料3，批号 B20240101，数量500，库存500在仓库1）
---   Xt_BarCodeType 只有基础资料条码；源单条码（源单号前3位 + 可扫入的单据类型 HBillType）随源单样例加
+--   源单条码（源单号前3位 + 可扫入的单据类型 HBillType）：POO 采购订单、SLT 收料通知单（1201，委外 1210）、WOR 生产任务单、WWO 委外订单
 INSERT INTO Gy_Organization (HItemID, HNumber, HName) VALUES (1, '100', '总公司');
 INSERT INTO Gy_Warehouse (HItemID, HNumber, HName, HSPFlag) VALUES (1, 'CK01', '原料仓', 0), (2, 'CK02', '成品仓', 1), (3, 'CK03', '半成品仓', 0);
 INSERT INTO Gy_StockPlace (HItemID, HNumber, HName, HWHID) VALUES (1, 'CK02-01', '成品A区01', 2), (2, 'CK02-02', '成品A区02', 2);
@@ -877,6 +880,10 @@ INSERT INTO Gy_Material (HItemID, HNumber, HName, HModel, HUnitID, HUnitName, HE
  (4, 'CP001', '风机', 'F-300', 1, '台', 2, 2, 2);
 INSERT INTO Xt_BarCodeType (HSourceNumber, HSourceName, BarCodeType) VALUES
  ('WHS', '仓库', '基础资料条码'), ('SPL', '仓位', '基础资料条码'), ('DEP', '部门', '基础资料条码');
+-- 源单条码：扫源单号（前3位）把整张源单推入暂存表；HBillType 为可扫入的单据类型
+INSERT INTO Xt_BarCodeType (HSourceNumber, HSourceName, BarCodeType, HBillType) VALUES
+ ('POO', '采购订单', '源单条码', '1201'), ('SLT', '收料通知单', '源单条码', '1201'), ('WOR', '生产任务单', '源单条码', '1202'),
+ ('WWO', '委外订单', '源单条码', '1210'), ('SLT', '收料通知单-委外', '源单条码', '1210');
 INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HBatchNo, HQty, HinitQty, HSupID, HDeptID, HPackBarCode,
   HSourceInterID, HSourceEntryID, HSourceBillNo, HSourceBillType, HMaker, HMakeDate) VALUES
  ('SN0001', '唯一条码', 1, 1, '', 1, 1, 0, 0, '', 0, 0, '', '', 'admin', now()),
@@ -921,8 +928,29 @@ INSERT INTO ICStockBill (FInterID, FBillNo, FTranType, FDate, FROB, FDeptID, FSu
 INSERT INTO ICStockBillEntry (FInterID, FEntryID, FItemID, FQty, FDCStockID, FDCSPID, FNote) VALUES (9001, 1, 4, 5, 2, 2, ''), (9002, 1, 4, 2, 2, 2, '');
 -- @@SECTION seed-purchase-sales
 -- @@SECTION seed-product
+-- 样例：产品退库单编码 1245 CPTK；产品条码 CPSN0101、CPSN0102（CP001 各1，生产任务 WORK000002 内码3002 分录1，生产部，无库存：产品入库、生产汇报）；
+--   CPSN0201、CPSN0202（CP001 各1，产品入库单 CIN000001 内码9001 分录1，库存各1在仓库2仓位2：产品退库）
+INSERT INTO Xt_BillNumber (HBillType, HBillName, HPrefix, HLength, HMaxID, HMaxNo) VALUES ('1245', '产品退库', 'CPTK', 6, 12450000, 0);
+INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HQty, HinitQty, HDeptID,
+  HSourceInterID, HSourceEntryID, HSourceBillNo, HSourceBillType, HMaker, HMakeDate) VALUES
+ ('CPSN0101', '唯一条码', 4, 1, 1, 1, 1, 3002, 1, 'WORK000002', '3710', 'admin', now()),
+ ('CPSN0102', '唯一条码', 4, 1, 1, 1, 1, 3002, 1, 'WORK000002', '3710', 'admin', now()),
+ ('CPSN0201', '唯一条码', 4, 1, 1, 1, 1, 9001, 1, 'CIN000001', '1202', 'admin', now()),
+ ('CPSN0202', '唯一条码', 4, 1, 1, 1, 1, 9001, 1, 'CIN000001', '1202', 'admin', now());
+INSERT INTO Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) VALUES ('CPSN0201', 4, '', 2, 2, 1), ('CPSN0202', 4, '', 2, 2, 1);
 -- @@SECTION seed-material-entrust
+-- 样例：委外入库用唯一条码 WWSN0001、WWSN0002（物料2 控制板，数量1，无库存，源单委外订单 WWORD000001 源单类型1601 内码3003 分录1，加工单位供应商2）
+--   生产领料/退料用 PBOM000001 + SN0001、PC0001；委外出库/退料用 PBOM000002 + PC0001；委外入库退用 SN0003（见 seed-scan、seed-bills）
+INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HQty, HinitQty, HSupID, HDeptID,
+  HSourceInterID, HSourceEntryID, HSourceBillNo, HSourceBillType, HMaker, HMakeDate) VALUES
+ ('WWSN0001', '唯一条码', 2, 2, 1, 1, 2, 3, 3003, 1, 'WWORD000001', '1601', 'admin', now()),
+ ('WWSN0002', '唯一条码', 2, 2, 1, 1, 2, 3, 3003, 1, 'WWORD000001', '1601', 'admin', now());
 -- @@SECTION seed-other-transfer
+-- 样例：唯一条码 QT0001（物料1，无库存：其他入库、其他出库退）；批次条码 DB0001（物料2，批号 B20240601，数量50，库存30在仓库2仓位2：其他出库、调拨）
+INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HBatchNo, HQty, HinitQty, HMaker, HMakeDate) VALUES
+ ('QT0001', '唯一条码', 1, 1, '', 1, 1, 'admin', now()),
+ ('DB0001', '批次条码', 2, 2, 'B20240601', 50, 50, 'admin', now());
+INSERT INTO Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) VALUES ('DB0001', 2, 'B20240601', 2, 2, 30);
 -- @@SECTION seed-mes
 -- 样例：工序 1 GX01 下料、2 GX02 装配、3 GX03 喷涂（委外）；工艺路线 GYLX0001（CP001）；
 --   流转卡 LZK0001（CP001，3 道工序 10/20/30）；进站单 JZD000001、委外进站单 JZD000002；出站单 CZD000001、委外出站单 CZD000002；

@@ -2,7 +2,8 @@
 // Stand-in for the vendor's WMS web service WebService1 (the production host can't be had here).
 // Only the operation the program calls: set_SaveICMOReportBill_Layui (SOAP 1.1, document/literal wrapped).
 // It stores the production report bill: the header it receives and one line per scan-buffer row
-// (KF_PonderationBillMain_Temp) of that bill, then empties that buffer; an empty or already saved
+// (KF_PonderationBillMain_Temp) of that bill with a scanned quantity (pushed source lines not scanned
+// are left out, as in the K3 bill writer), then empties that buffer; an empty or already saved
 // bill is refused with the reason in sErrMsg. Served by the same host, database through Web.config's K3DB.
 using System;
 using System.Data;
@@ -47,7 +48,7 @@ namespace WebService1StandIn
                 sErrMsg = "汇报单已保存，不能重复保存！";
                 return false;
             }
-            ds = oCn.RunProcReturn("select * from KF_PonderationBillMain_Temp where HInterID=" + oMain.HInterID + " order by HItemID", "KF_PonderationBillMain_Temp", ref sErrMsg);
+            ds = oCn.RunProcReturn("select * from KF_PonderationBillMain_Temp where HInterID=" + oMain.HInterID + " and HQty<>0 order by HItemID", "KF_PonderationBillMain_Temp", ref sErrMsg);
             if (ds == null)
             {
                 return false;

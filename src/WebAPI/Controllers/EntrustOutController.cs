@@ -104,10 +104,10 @@ namespace WebAPI.Controllers
             }
             
             objJsonResult.code = "0";
-            objJsonResult.count = 0;
-            objJsonResult.Message = "写入临时表失败！" + ClsPub.sErrInfo;
+            objJsonResult.count = 1;
+            objJsonResult.Message = "返回记录成功！";
 
-            objJsonResult.data = null;
+            objJsonResult.data = ds.Tables[0];
             return objJsonResult; 
 
         }

@@ -112,6 +112,14 @@ namespace WebAPI.Controllers
                 string sErrInfo = "";
                 bool Flag = false;
                 oView = webserver.get_InfoByBarCode_Source(sCode, sInterID, ref Flag, ref sErrInfo);
+                if (oView == null)//无效条码
+                {
+                    objJsonResult.code = "0";
+                    objJsonResult.count = 0;
+                    objJsonResult.Message = "扫码失败！" + sErrInfo;
+                    objJsonResult.data = null;
+                    return objJsonResult;
+                }
                 model.HInterID = ClsPub.isLong(sInterID);//单据内码
                 model.HBillNo = ClsPub.isStrNull(sBillNo);//单据编号 订单或 调拨单或 盘点单 
                 model.HBillType = HBillType;
