@@ -58,11 +58,10 @@ http {
   }
 }
 CONF
-  # 3>&-: the host must not inherit (and so keep holding) the lock of `flock /tmp/build.lock ./run.sh start`
   MONO_IOMAP=all nohup fastcgi-mono-server4 --socket=tcp:127.0.0.1:9001 --applications=/:"$ROOT" \
-    > "$HOST/logs/fastcgi.log" 2>&1 3>&- &
+    > "$HOST/logs/fastcgi.log" 2>&1 &
   echo $! > "$HOST/fastcgi.pid"
-  nohup nginx -p "$HOST" -c "$HOST/nginx.conf" > "$HOST/logs/nginx.log" 2>&1 3>&- &
+  nohup nginx -p "$HOST" -c "$HOST/nginx.conf" > "$HOST/logs/nginx.log" 2>&1 &
   echo $! > "$HOST/nginx.pid.run"
   for i in $(seq 1 60); do
     code=$(curl -s -o /dev/null -w '%{http_code}' -m 120 http://127.0.0.1:8080/Help || true)

@@ -56,7 +56,7 @@ start() {
       --skip-test-db > "$DB/install.log" 2>&1 || { cat "$DB/install.log" >&2; die "mariadb-install-db failed"; }
   fi
   local bin; bin="$(command -v mariadbd || echo /usr/sbin/mariadbd)"
-  setsid nohup "$bin" --defaults-file="$CNF" >/dev/null 2>&1 < /dev/null 3>&- &
+  setsid nohup "$bin" --defaults-file="$CNF" >/dev/null 2>&1 < /dev/null &
   for _ in $(seq 1 60); do
     answers && break
     if ! kill -0 $! 2>/dev/null; then tail -20 "$DB/mariadb.err" >&2 || true; die "mariadbd exited; see $DB/mariadb.err"; fi

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Net.Http;
+using System.Text;
 using Newtonsoft.Json.Linq;
 using Pub_Class;
 using SQLHelper;
@@ -7,7 +9,7 @@ using Xunit;
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// 产品入库、产品退库、生产汇报（经 stubs/WebService1 的服务，需主机已启动）、装配（样例见 schema.sql 的 seed-product、seed-mes）
+    /// 产品入库、产品退库、生产汇报（上传经主机到 stubs/WebService1 的服务，需主机已启动）、装配（样例见 schema.sql 的 seed-product、seed-mes）
     /// </summary>
     public class ProductTests
     {
@@ -27,11 +29,24 @@ namespace WebAPI.Tests
             return "sInterID=" + lngInterID + "&sBillNo=" + sBillNo;
         }
 
-        private static JObject Save(string sRoute, long lngInterID, string sBillNo, string sBillType)
+        /// <summary>
+        /// 上传表头 {"oMain":"{...}"}；bHost 时发给已启动的主机：WebService1 代理的 Url 取自 Settings，
+        /// 测试进程里 Mono 读的是 System.dll.config（不是 App.config），且建代理后 ConfigurationManager 再取不到 K3DB，
+        /// 只有主机的 Web.config 把它指向 stubs/WebService1
+        /// </summary>
+        private static JObject Save(string sRoute, long lngInterID, string sBillNo, string sBillType, bool bHost = false)
         {
             string sMain = "{\"HInterID\":" + lngInterID + ",\"HBillNo\":\"" + sBillNo + "\",\"HBillType\":\"" + sBillType
                 + "\",\"HDeptID\":1,\"HEmpID\":1,\"HPRDORGID\":1,\"HRemark\":\"PDA\",\"HMaker\":\"admin\"}";
-            return Api.Post(sRoute, new JObject(new JProperty("oMain", sMain)).ToString());
+            string sJson = new JObject(new JProperty("oMain", sMain)).ToString();
+            if (bHost == false)
+            {
+                return Api.Post(sRoute, sJson);
+            }
+            using (HttpClient client = new HttpClient())
+            {
+                return JObject.Parse(client.PostAsync("http://127.0.0.1:8080/" + sRoute, new StringContent(sJson, Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result);
+            }
         }
 
         private static int Lines(JObject list)
@@ -94,6 +109,11 @@ namespace WebAPI.Tests
             Assert.Equal(new long[] { 2, -1 }, new[] { ClsPub.isLong(main["FTranType"]), ClsPub.isLong(main["FROB"]) });
             Assert.Equal(-2.0, ClsPub.isDoule(Rows("select sum(FQty) from ICStockBillEntry where FInterID=" + lngInterID).Rows[0][0]));
             Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lngInterID).Rows);
+
+            sBill = NewBill("1245", out lngInterID, out sBillNo);//安卓退库单：另一条上传路径，同样红字
+            Api.Get("ProductInBackBill/get_InfoByBarCode_Source_Json?sBarCode=CPSN0201&" + sBill + "&sQty=0&whID=2&spID=2");
+            Assert.Equal(1, (int)Save("ProductInBackBill/set_ProductInBackBill_Json", lngInterID, sBillNo, "1245")["count"]);
+            Assert.Equal(-1L, ClsPub.isLong(Rows("select FROB from ICStockBill where FInterID=" + lngInterID).Rows[0][0]));
         }
 
         [Fact]
@@ -108,16 +128,16 @@ namespace WebAPI.Tests
             Assert.Equal(3, Lines(Api.Get("Production/DisBillEntryList_Webs_Json?HBillID=" + lngInterID + "&HBillType=3711&sWhere=")));
             Assert.Contains((JArray)Api.Get("ProductionList/DisBillEntryList_Mate_Webs_Json?HBillType=3711&sWhere=")["data"], r => (long)r["HInterID"] == lngInterID);
 
-            Assert.Equal(1, (int)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711")["count"]);
+            Assert.Equal(1, (int)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711", true)["count"]);
 
             DataRow main = Rows("select HBillNo,HDeptID,HEmpID,HMaker,HSourceType from Sc_ICMOReportBillMain where HInterID=" + lngInterID).Rows[0];
             Assert.Equal(sBillNo + "|1|1|admin|3711", main["HBillNo"] + "|" + main["HDeptID"] + "|" + main["HEmpID"] + "|" + main["HMaker"] + "|" + main["HSourceType"]);
             Assert.Equal(2, Rows("select HBarCode from Sc_ICMOReportBillSub where HInterID=" + lngInterID + " and HQty=1").Rows.Count);
             Assert.Equal(0, Lines(Api.Get("Production/GetProductInBill?HInterID=" + lngInterID)));
-            Assert.EndsWith("汇报单已保存，不能重复保存！", (string)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711")["Message"]);
+            Assert.EndsWith("汇报单已保存，不能重复保存！", (string)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711", true)["Message"]);
 
             NewBill("3711", out lngInterID, out sBillNo);
-            Assert.EndsWith("汇报单没有扫描记录，不能保存！", (string)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711")["Message"]);
+            Assert.EndsWith("汇报单没有扫描记录，不能保存！", (string)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711", true)["Message"]);
         }
 
         [Fact]
