@@ -852,7 +852,7 @@ INSERT INTO Xt_BillNumber (HBillType, HBillName, HPrefix, HLength, HMaxID, HMaxN
  ('3711', '生产汇报', 'SCHB', 6, 37110000, 0),
  ('3727', '装配单', 'ZPD', 6, 37270000, 0),
  ('1103', '收料通知', 'SLTZ', 6, 11030000, 0),
- ('3790', '进站单', 'JZD', 6, 37900000, 0);
+ ('3790', '进站单', 'JZD', 6, 37900000, 2);
 -- @@SECTION seed-scan
 -- 样例数据（README 列出）：
 --   组织 1 '100' 总公司；仓库 1 CK01 原料仓、2 CK02 成品仓（启用仓位：仓位 1 CK02-01、2 CK02-02）、3 CK03 半成品仓
