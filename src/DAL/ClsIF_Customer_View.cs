@@ -1,24 +1,10 @@
-using System;
-using System.Data;
-using SQLHelper;
-
 namespace DAL
 {
     /// <summary>
     /// 客户（基础资料视图 h_v_IF_Customer）
     /// </summary>
-    public class ClsIF_Customer_View
+    public class ClsIF_Customer_View : ClsIF_View
     {
-        public ClsCN oCn = new ClsCN();
-
-        #region//列表
-        /// <summary>
-        /// 客户列表；sWhere 如 " Where HStopFlag=0 and HEndFlag=1"
-        /// </summary>
-        public DataSet GetList(string sWhere)
-        {
-            return oCn.RunProcReturn("select * from h_v_IF_Customer " + sWhere, "h_v_IF_Customer");
-        }
-        #endregion
+        public ClsIF_Customer_View() : base("h_v_IF_Customer") { }
     }
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Data;
-using SQLHelper;
 using Pub_Class;
 
 namespace DAL
@@ -8,20 +6,11 @@ namespace DAL
     /// <summary>
     /// 仓库（基础资料视图 h_v_IF_Warehouse）
     /// </summary>
-    public class ClsIF_Warehouse_View
+    public class ClsIF_Warehouse_View : ClsIF_View
     {
-        public ClsCN oCn = new ClsCN();
         public WebAPI.WebS.ClsGy_Warehouse_Model omodel = new WebAPI.WebS.ClsGy_Warehouse_Model();
 
-        #region//列表
-        /// <summary>
-        /// 仓库列表；sWhere 如 " Where HStopFlag=0 and HEndFlag=1"
-        /// </summary>
-        public DataSet GetList(string sWhere)
-        {
-            return oCn.RunProcReturn("select * from h_v_IF_Warehouse " + sWhere, "h_v_IF_Warehouse");
-        }
-        #endregion
+        public ClsIF_Warehouse_View() : base("h_v_IF_Warehouse") { }
 
         #region//按内码取一行
         /// <summary>
@@ -29,12 +18,11 @@ namespace DAL
         /// </summary>
         public bool GetInfoByID(int lngBillKey)
         {
-            DataSet ds = oCn.RunProcReturn("select * from h_v_IF_Warehouse where HItemID=" + lngBillKey, "h_v_IF_Warehouse");
-            if (ds == null || ds.Tables[0].Rows.Count == 0)
+            DataRow dr = GetRowByID(lngBillKey);
+            if (dr == null)
             {
                 return false;
             }
-            DataRow dr = ds.Tables[0].Rows[0];
             omodel.HItemID = ClsPub.isLong(dr["HItemID"]);
             omodel.HNumber = ClsPub.isStrNull(dr["HNumber"]);
             omodel.HName = ClsPub.isStrNull(dr["HName"]);

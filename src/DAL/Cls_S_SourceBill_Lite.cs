@@ -1,18 +1,14 @@
 using System.Data;
-using SQLHelper;
 
 namespace DAL
 {
     /// <summary>
     /// 源单列表基类：各 Cls_S_*_Lite 只给出视图名
     /// </summary>
-    public class Cls_S_SourceBill_Lite
+    public class Cls_S_SourceBill_Lite : ClsIF_View
     {
-        private readonly string sViewName;
-
-        public Cls_S_SourceBill_Lite(string sView)
+        public Cls_S_SourceBill_Lite(string sView) : base(sView)
         {
-            sViewName = sView;
         }
 
         #region//源单列表
@@ -22,8 +18,7 @@ namespace DAL
         /// <returns>数据集，失败返回null</returns>
         public DataSet DisSourceBillList(string sWhere)
         {
-            ClsCN oCn = new ClsCN();
-            return oCn.RunProcReturn("select * from " + sViewName + " " + sWhere, sViewName);
+            return GetList(sWhere);
         }
         #endregion
     }

@@ -13,27 +13,36 @@ namespace SQLHelper
         private DbConnection oCnn;
         private DbTransaction oTran;
 
+        private static DbProviderFactory oFactory;
+        private static string sCnn;
+
         #region 连接
-        private static DbProviderFactory GetFactory(out string sCnn)
+        /// <summary>
+        /// 数据提供程序（首次使用时按配置取得，之后复用）
+        /// </summary>
+        private static DbProviderFactory GetFactory()
         {
-            ConnectionStringSettings oSet = ConfigurationManager.ConnectionStrings["K3DB"];
-            sCnn = oSet.ConnectionString;
-            return DbProviderFactories.GetFactory(oSet.ProviderName);
+            if (oFactory == null)
+            {
+                ConnectionStringSettings oSet = ConfigurationManager.ConnectionStrings["K3DB"];
+                sCnn = oSet.ConnectionString;
+                oFactory = DbProviderFactories.GetFactory(oSet.ProviderName);
+            }
+            return oFactory;
+        }
+
+        private static DbConnection OpenConnection()
+        {
+            DbConnection cnn = GetFactory().CreateConnection();
+            cnn.ConnectionString = sCnn;
+            cnn.Open();
+            return cnn;
         }
 
         private DbCommand CreateCommand(string sSql)
         {
-            string sCnn;
-            DbProviderFactory oFactory = GetFactory(out sCnn);
-            DbConnection cnn = oCnn;
-            if (cnn == null)
-            {
-                cnn = oFactory.CreateConnection();
-                cnn.ConnectionString = sCnn;
-                cnn.Open();
-            }
-            DbCommand cmd = oFactory.CreateCommand();
-            cmd.Connection = cnn;
+            DbCommand cmd = GetFactory().CreateCommand();
+            cmd.Connection = oCnn ?? OpenConnection();
             cmd.Transaction = oTran;
             cmd.CommandText = sSql;
             return cmd;
@@ -66,9 +75,8 @@ namespace SQLHelper
             DbCommand cmd = null;
             try
             {
-                string sCnn;
                 cmd = CreateCommand(sSql);
-                DbDataAdapter da = GetFactory(out sCnn).CreateDataAdapter();
+                DbDataAdapter da = GetFactory().CreateDataAdapter();
                 da.SelectCommand = cmd;
                 DataSet ds = new DataSet();
                 da.Fill(ds, sTableName);
@@ -132,10 +140,7 @@ namespace SQLHelper
         /// </summary>
         public void BeginTran()
         {
-            string sCnn;
-            oCnn = GetFactory(out sCnn).CreateConnection();
-            oCnn.ConnectionString = sCnn;
-            oCnn.Open();
+            oCnn = OpenConnection();
             oTran = oCnn.BeginTransaction();
         }
 
