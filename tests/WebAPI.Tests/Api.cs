@@ -1,7 +1,9 @@
+using System.Data;
 using System.Net.Http;
 using System.Text;
 using System.Web.Http;
 using Newtonsoft.Json.Linq;
+using SQLHelper;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -29,6 +31,14 @@ namespace WebAPI.Tests
         public static JObject Post(string path, string json)
         {
             return Read(Client.PostAsync("http://localhost/" + path, new StringContent(json, Encoding.UTF8, "application/json")).Result);
+        }
+
+        /// <summary>
+        /// Rows of a statement on the database stand-in, for checking what a job wrote
+        /// </summary>
+        public static DataTable Rows(string sSql)
+        {
+            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
         }
 
         private static JObject Read(HttpResponseMessage response)

@@ -13,11 +13,6 @@ namespace WebAPI.Tests
     /// </summary>
     public class BillWriterTests
     {
-        private static DataTable Rows(string sSql)
-        {
-            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
-        }
-
         private static long NewBuffer(string sBillType, int iLines)
         {
             string sErr = "";
@@ -53,15 +48,15 @@ namespace WebAPI.Tests
             Assert.True(new WebServer().set_SavePOStockInBill_New(oMain, "1201", ref sErr), sErr);
             Assert.Equal("保存成功！T" + lInterID, sErr);
 
-            DataTable dtMain = Rows("select FTranType,FROB,FBillNo from ICStockBill where FInterID=" + lInterID);
+            DataTable dtMain = Api.Rows("select FTranType,FROB,FBillNo from ICStockBill where FInterID=" + lInterID);
             Assert.Single(dtMain.Rows);
             Assert.Equal(1L, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));
             Assert.Equal(1L, ClsPub.isLong(dtMain.Rows[0]["FROB"]));
-            DataTable dtSub = Rows("select FItemID,FQty,FNote from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
+            DataTable dtSub = Api.Rows("select FItemID,FQty,FNote from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
             Assert.Equal(2, dtSub.Rows.Count);
             Assert.Equal(5.0, ClsPub.isDoule(dtSub.Rows[1]["FQty"]));
             Assert.Equal("T" + lInterID + "-2", ClsPub.isStrNull(dtSub.Rows[1]["FNote"]));
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
 
             Assert.False(new WebServer().set_SavePOStockInBill_New(oMain, "1201", ref sErr));
             Assert.Contains("已保存", sErr);
@@ -75,7 +70,7 @@ namespace WebAPI.Tests
 
             Assert.False(new WebServer().set_SavePOStockInBill_New(Header<ClsKf_POStockInBillMain>(lInterID, "1201"), "-1", ref sErr));
             Assert.Contains("没有扫描记录", sErr);
-            Assert.Empty(Rows("select FInterID from ICStockBill where FInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select FInterID from ICStockBill where FInterID=" + lInterID).Rows);
         }
 
         [Fact]
@@ -86,10 +81,10 @@ namespace WebAPI.Tests
 
             Assert.True(new WebServer().set_SaveSellOutBackBill_New(Header<ClsKf_ICStockBillMain>(lInterID, "1247"), "1247", ref sErr), sErr);
 
-            DataTable dtMain = Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
+            DataTable dtMain = Api.Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
             Assert.Equal(21L, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));
             Assert.Equal(-1L, ClsPub.isLong(dtMain.Rows[0]["FROB"]));
-            Assert.Equal(-2.5, ClsPub.isDoule(Rows("select FQty from ICStockBillEntry where FInterID=" + lInterID).Rows[0]["FQty"]));
+            Assert.Equal(-2.5, ClsPub.isDoule(Api.Rows("select FQty from ICStockBillEntry where FInterID=" + lInterID).Rows[0]["FQty"]));
         }
     }
 }

@@ -17,11 +17,6 @@ namespace WebAPI.Tests
         private string sBillNo;
         private string sBill;
 
-        private static DataTable Rows(string sSql)
-        {
-            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
-        }
-
         private static JObject Ok(JObject o)
         {
             Assert.True((int)o["count"] == 1, (string)o["Message"]);
@@ -55,18 +50,18 @@ namespace WebAPI.Tests
         /// </summary>
         private void AssertSaved(int iTranType, int iROB, string[] sBarCodes, double[] dQtys)
         {
-            DataTable dtMain = Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
+            DataTable dtMain = Api.Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
             Assert.Single(dtMain.Rows);
             Assert.Equal(iTranType, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));
             Assert.Equal(iROB, ClsPub.isLong(dtMain.Rows[0]["FROB"]));
-            DataTable dtSub = Rows("select FNote,FQty from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
+            DataTable dtSub = Api.Rows("select FNote,FQty from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
             Assert.Equal(sBarCodes.Length, dtSub.Rows.Count);
             for (int i = 0; i < sBarCodes.Length; i++)
             {
                 Assert.Equal(sBarCodes[i], ClsPub.isStrNull(dtSub.Rows[i]["FNote"]));
                 Assert.Equal(dQtys[i], ClsPub.isDoule(dtSub.Rows[i]["FQty"]));
             }
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
         }
 
         [Fact]
@@ -156,7 +151,7 @@ namespace WebAPI.Tests
             Ok(Save("Kf_EntrustInBill/set_SaveEntrustInBill_Json", "1210", ",\"HSupID\":2,\"HDeptID\":3"));
 
             AssertSaved(5, 1, new[] { "WWSN0001", "WWSN0002" }, new[] { 1.0, 1.0 });
-            Assert.Equal(3003L, ClsPub.isLong(Rows("select FSourceInterId from ICStockBillEntry where FInterID=" + lInterID + " and FEntryID=2").Rows[0][0]));
+            Assert.Equal(3003L, ClsPub.isLong(Api.Rows("select FSourceInterId from ICStockBillEntry where FInterID=" + lInterID + " and FEntryID=2").Rows[0][0]));
         }
 
         [Fact]
@@ -183,7 +178,7 @@ namespace WebAPI.Tests
                 Assert.Equal(0, (int)o["count"]);
                 Assert.Equal("扫描失败！无效条码", (string)o["Message"]);
             }
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
         }
 
         [Fact]
@@ -202,7 +197,7 @@ namespace WebAPI.Tests
 
                 Assert.Equal(0, (int)o["count"]);
                 Assert.Equal("上传失败！没有扫描记录，不能保存！", (string)o["Message"]);
-                Assert.Empty(Rows("select FInterID from ICStockBill where FInterID=" + lInterID).Rows);
+                Assert.Empty(Api.Rows("select FInterID from ICStockBill where FInterID=" + lInterID).Rows);
             }
         }
     }

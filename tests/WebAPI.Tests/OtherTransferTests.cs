@@ -14,11 +14,6 @@ namespace WebAPI.Tests
     {
         private const string Wh = "&sMaker=admin&sQty=1&sRedBlue=false&SourceFlag=false&sSourceBillNo=&sSourceType=&HOWNERID=0";
 
-        private static DataTable Rows(string sSql)
-        {
-            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
-        }
-
         /// <summary>
         /// 新单据：Web/GetMAXNum 取内码、单据号，返回 "sInterID=..&amp;sBillNo=.."
         /// </summary>
@@ -46,12 +41,12 @@ namespace WebAPI.Tests
         private static DataTable AssertSaved(JObject oAnswer, long lInterID, long lTranType, long lROB, int iEntries)
         {
             AssertCount(1, oAnswer);
-            DataTable dtMain = Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
+            DataTable dtMain = Api.Rows("select FTranType,FROB from ICStockBill where FInterID=" + lInterID);
             Assert.Equal(lTranType, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));
             Assert.Equal(lROB, ClsPub.isLong(dtMain.Rows[0]["FROB"]));
-            DataTable dtSub = Rows("select * from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
+            DataTable dtSub = Api.Rows("select * from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
             Assert.Equal(iEntries, dtSub.Rows.Count);
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
             return dtSub;
         }
 

@@ -13,11 +13,6 @@ namespace WebAPI.Tests
     /// </summary>
     public class ProductTests
     {
-        private static DataTable Rows(string sSql)
-        {
-            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
-        }
-
         /// <summary>
         /// 新单据的内码、单据号（Web/GetMAXNum），组成查询串 sInterID=..&amp;sBillNo=..
         /// </summary>
@@ -72,9 +67,9 @@ namespace WebAPI.Tests
             Assert.Equal(3, Lines(Api.Get("ProductInBill/GetProductInBill?HInterID=" + lngInterID)));
             Assert.Equal(1, (int)Save("ProductIn/set_SaveProductInBill_Json", lngInterID, sBillNo, "1202")["count"]);
 
-            DataRow main = Rows("select FTranType,FROB,FDeptID from ICStockBill where FInterID=" + lngInterID).Rows[0];
+            DataRow main = Api.Rows("select FTranType,FROB,FDeptID from ICStockBill where FInterID=" + lngInterID).Rows[0];
             Assert.Equal(new long[] { 2, 1, 1 }, new[] { ClsPub.isLong(main["FTranType"]), ClsPub.isLong(main["FROB"]), ClsPub.isLong(main["FDeptID"]) });
-            DataTable dtSub = Rows("select FNote,FQty,FSourceBillNo,FDCStockID from ICStockBillEntry where FInterID=" + lngInterID + " order by FEntryID");
+            DataTable dtSub = Api.Rows("select FNote,FQty,FSourceBillNo,FDCStockID from ICStockBillEntry where FInterID=" + lngInterID + " order by FEntryID");
             Assert.Equal(new[] { "CPSN0101", "CPSN0102" }, new[] { ClsPub.isStrNull(dtSub.Rows[0]["FNote"]), ClsPub.isStrNull(dtSub.Rows[1]["FNote"]) });
             Assert.Equal("WORK000002|1|2", dtSub.Rows[1]["FSourceBillNo"] + "|" + dtSub.Rows[1]["FQty"] + "|" + dtSub.Rows[1]["FDCStockID"]);
             Assert.Equal(0, Lines(Api.Get("ProductInBill/GetProductInBill?HInterID=" + lngInterID)));
@@ -89,7 +84,7 @@ namespace WebAPI.Tests
             Assert.Equal("删除成功！", (string)Api.Get("ProductInBillList/Delete_Json?sHInterID=" + lngInterID)["Message"]);
 
             Assert.Equal("上传失败！没有扫描记录，不能保存！", (string)Save("ProductIn/set_SaveProductInBill_Json", lngInterID, sBillNo, "1202")["Message"]);
-            Assert.Empty(Rows("select FInterID from ICStockBill where FInterID=" + lngInterID).Rows);
+            Assert.Empty(Api.Rows("select FInterID from ICStockBill where FInterID=" + lngInterID).Rows);
         }
 
         [Fact]
@@ -105,15 +100,15 @@ namespace WebAPI.Tests
 
             Assert.Equal(1, (int)Save("ProductInBack/set_SaveProductInBackBill_Json", lngInterID, sBillNo, "1245")["count"]);
 
-            DataRow main = Rows("select FTranType,FROB from ICStockBill where FInterID=" + lngInterID).Rows[0];
+            DataRow main = Api.Rows("select FTranType,FROB from ICStockBill where FInterID=" + lngInterID).Rows[0];
             Assert.Equal(new long[] { 2, -1 }, new[] { ClsPub.isLong(main["FTranType"]), ClsPub.isLong(main["FROB"]) });
-            Assert.Equal(-2.0, ClsPub.isDoule(Rows("select sum(FQty) from ICStockBillEntry where FInterID=" + lngInterID).Rows[0][0]));
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lngInterID).Rows);
+            Assert.Equal(-2.0, ClsPub.isDoule(Api.Rows("select sum(FQty) from ICStockBillEntry where FInterID=" + lngInterID).Rows[0][0]));
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lngInterID).Rows);
 
             sBill = NewBill("1245", out lngInterID, out sBillNo);//安卓退库单：另一条上传路径，同样红字
             Api.Get("ProductInBackBill/get_InfoByBarCode_Source_Json?sBarCode=CPSN0201&" + sBill + "&sQty=0&whID=2&spID=2");
             Assert.Equal(1, (int)Save("ProductInBackBill/set_ProductInBackBill_Json", lngInterID, sBillNo, "1245")["count"]);
-            Assert.Equal(-1L, ClsPub.isLong(Rows("select FROB from ICStockBill where FInterID=" + lngInterID).Rows[0][0]));
+            Assert.Equal(-1L, ClsPub.isLong(Api.Rows("select FROB from ICStockBill where FInterID=" + lngInterID).Rows[0][0]));
         }
 
         [Fact]
@@ -130,9 +125,9 @@ namespace WebAPI.Tests
 
             Assert.Equal(1, (int)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711", true)["count"]);
 
-            DataRow main = Rows("select HBillNo,HDeptID,HEmpID,HMaker,HSourceType from Sc_ICMOReportBillMain where HInterID=" + lngInterID).Rows[0];
+            DataRow main = Api.Rows("select HBillNo,HDeptID,HEmpID,HMaker,HSourceType from Sc_ICMOReportBillMain where HInterID=" + lngInterID).Rows[0];
             Assert.Equal(sBillNo + "|1|1|admin|3711", main["HBillNo"] + "|" + main["HDeptID"] + "|" + main["HEmpID"] + "|" + main["HMaker"] + "|" + main["HSourceType"]);
-            Assert.Equal(2, Rows("select HBarCode from Sc_ICMOReportBillSub where HInterID=" + lngInterID + " and HQty=1").Rows.Count);
+            Assert.Equal(2, Api.Rows("select HBarCode from Sc_ICMOReportBillSub where HInterID=" + lngInterID + " and HQty=1").Rows.Count);
             Assert.Equal(0, Lines(Api.Get("Production/GetProductInBill?HInterID=" + lngInterID)));
             Assert.EndsWith("汇报单已保存，不能重复保存！", (string)Save("Production/set_SaveReportBill_Json", lngInterID, sBillNo, "3711", true)["Message"]);
 

@@ -12,11 +12,6 @@ namespace WebAPI.Tests
     /// </summary>
     public class PurchaseSalesTests
     {
-        private static DataTable Rows(string sSql)
-        {
-            return new ClsCN().RunProcReturn(sSql, "t").Tables[0];
-        }
-
         /// <summary>
         /// GetMAXNum：新单内码、单据号
         /// </summary>
@@ -49,17 +44,17 @@ namespace WebAPI.Tests
         private static void AssertSaved(JToken oBill, int iTranType, int iROB, params double[] dQtys)
         {
             long lInterID = (long)oBill["HInterID"];
-            DataTable dtMain = Rows("select FTranType,FROB,FBillNo from ICStockBill where FInterID=" + lInterID);
+            DataTable dtMain = Api.Rows("select FTranType,FROB,FBillNo from ICStockBill where FInterID=" + lInterID);
             Assert.Single(dtMain.Rows);
             Assert.Equal(iTranType, ClsPub.isLong(dtMain.Rows[0]["FTranType"]));
             Assert.Equal(iROB, ClsPub.isLong(dtMain.Rows[0]["FROB"]));
-            DataTable dtSub = Rows("select FQty from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
+            DataTable dtSub = Api.Rows("select FQty from ICStockBillEntry where FInterID=" + lInterID + " order by FEntryID");
             Assert.Equal(dQtys.Length, dtSub.Rows.Count);
             for (int i = 0; i < dQtys.Length; i++)
             {
                 Assert.Equal(dQtys[i], ClsPub.isDoule(dtSub.Rows[i]["FQty"]));
             }
-            Assert.Empty(Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
+            Assert.Empty(Api.Rows("select HItemID from KF_PonderationBillMain_Temp where HInterID=" + lInterID).Rows);
         }
 
         [Fact]
@@ -147,7 +142,7 @@ namespace WebAPI.Tests
             JObject o = Api.Post("SellOut/set_SaveSellOutBill_Json", Head(oBill, "1205", 1));
             Assert.Equal(0, (int)o["count"]);
             Assert.Equal("上传失败！没有扫描记录，不能保存！", (string)o["Message"]);
-            Assert.Empty(Rows("select FInterID from ICStockBill where FInterID=" + (long)oBill["HInterID"]).Rows);
+            Assert.Empty(Api.Rows("select FInterID from ICStockBill where FInterID=" + (long)oBill["HInterID"]).Rows);
         }
     }
 }
