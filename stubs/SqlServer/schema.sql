@@ -431,7 +431,7 @@ BEGIN
       FROM SEOutStock h JOIN SEOutStockEntry e ON e.FInterID = h.FInterID WHERE h.FBillNo = p_HBillNo AND e.FQty > e.FStockQty
     UNION ALL
     SELECT e.FInterID, e.FEntryID, e.FItemID, e.FQty
-      FROM ICStockBill h JOIN ICStockBillEntry e ON e.FInterID = h.FInterID WHERE h.FBillNo = p_HBillNo AND h.FTranType IN (2, 21) AND h.FROB = 1
+      FROM ICStockBill h JOIN ICStockBillEntry e ON e.FInterID = h.FInterID WHERE h.FBillNo = p_HBillNo AND h.FTranType IN (1, 2, 21) AND h.FROB = 1
   ) s
   LEFT JOIN Gy_Material m ON m.HItemID = s.HMaterID
   ORDER BY s.HInterID, s.HEntryID;
@@ -581,7 +581,7 @@ CREATE TABLE SEOutStockEntry (
 );
 -- 源单明细（K3 各源单的明细行统一成一种形状）：HBillType 为 WMS 源单类型，HStockQty 已执行数量
 --   1102 采购订单 1103 收料通知单 1105 退料通知单 3710 生产任务单 1601 委外订单 3720 生产投料单 1602 委外投料单
---   1401 销售订单 1402 发货通知单 1403 退货通知单 1202 产品入库单 1205 销售出库单；HSupID 在销售类源单中为客户
+--   1401 销售订单 1402 发货通知单 1403 退货通知单 1201 外购入库单 1202 产品入库单 1205 销售出库单；HSupID 在销售类源单中为客户
 CREATE VIEW h_v_K3_SourceBillEntry AS
   SELECT m.FInterID AS HInterID, e.FEntryID AS HEntryID, m.FBillNo AS HBillNo, '1102' AS HBillType, 0 AS HBillSubType, m.FDate AS HDate,
          m.FSupplyID AS HSupID, m.FDeptID AS HDeptID, e.FItemID AS HMaterID, e.FQty AS HQty, e.FStockQty AS HStockQty
@@ -602,9 +602,9 @@ CREATE VIEW h_v_K3_SourceBillEntry AS
   SELECT m.FInterID, e.FEntryID, m.FBillNo, CASE m.FROB WHEN -1 THEN '1403' ELSE '1402' END, 0, m.FDate, m.FCustID, m.FDeptID, e.FItemID, e.FQty, e.FStockQty
   FROM SEOutStock m JOIN SEOutStockEntry e ON e.FInterID = m.FInterID
   UNION ALL
-  SELECT m.FInterID, e.FEntryID, m.FBillNo, CASE m.FTranType WHEN 2 THEN '1202' ELSE '1205' END, 0, m.FDate, m.FSupplyID, m.FDeptID, e.FItemID, e.FQty, 0
+  SELECT m.FInterID, e.FEntryID, m.FBillNo, CASE m.FTranType WHEN 1 THEN '1201' WHEN 2 THEN '1202' ELSE '1205' END, 0, m.FDate, m.FSupplyID, m.FDeptID, e.FItemID, e.FQty, 0
   FROM ICStockBill m JOIN ICStockBillEntry e ON e.FInterID = m.FInterID
-  WHERE m.FTranType IN (2, 21) AND m.FROB = 1;
+  WHERE m.FTranType IN (1, 2, 21) AND m.FROB = 1;
 -- 带名称（PDA 显示，按“单据号”过滤）
 CREATE VIEW h_v_K3_SourceBillList AS
   SELECT v.HInterID, v.HEntryID, v.HBillNo, v.HBillNo AS 单据号, v.HBillType, v.HBillSubType, v.HDate, v.HSupID,
@@ -618,7 +618,7 @@ CREATE VIEW h_v_K3_SourceBillList AS
   LEFT JOIN Gy_Material m ON m.HItemID = v.HMaterID;
 -- 源单列表（DAL.Cls_S_*_Lite.DisSourceBillList）：未执行完的行，HQtyMust 为剩余数量
 CREATE VIEW h_v_IF_POOrderBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType = '1102' AND HQty > HStockQty;
-CREATE VIEW h_v_IF_POInStockBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType = '1103' AND HQty > HStockQty;
+CREATE VIEW h_v_IF_POInStockBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType IN ('1103', '1201') AND HQty > HStockQty;
 CREATE VIEW h_v_IF_POInStockBackBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType = '1105' AND HQty > HStockQty;
 CREATE VIEW h_v_IF_ICMOBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType = '3710' AND HQty > HStockQty;
 CREATE VIEW h_v_IF_WWOrderBillList AS SELECT *, HQty - HStockQty AS HQtyMust FROM h_v_K3_SourceBillList WHERE HBillType = '1601' AND HQty > HStockQty;

@@ -92,6 +92,26 @@ namespace WebAPI.Tests
         }
 
         [Fact]
+        public void PurchaseReturnFromSavedPurchaseReceiptIsRed()
+        {
+            JToken oIn = NewBill("Web/GetMAXNum?HBillType=1201");
+            Ok(Api.Get("POStockInBill/set_SavePonderationBillMain_Temp_Source_Fast_Json?HSourceBillType=1103&HSourceBillNo=SLTZ000001" + Query(oIn)));
+            Ok(Api.Get("POStockInBill/get_CheckTypeByBarCode_Json?sCode=PC0001&sBillType=1201&sMaker=admin&WhID=1&SPID=0&sQty=10&sRedBlue=false&SourceFlag=true"
+                + "&sSourceBillNo=SLTZ000001&sSourceType=1103&HOWNERID=0" + Query(oIn)));
+            Ok(Api.Post("POStockInBill/set_SavePOStockInBill_Json", Head(oIn, "1201", 1)));
+            string sReceipt = (string)oIn["HBillNo"];
+
+            JToken oBill = NewBill("Web/GetMAXNum?HBillType=1239");
+            Ok(Api.Get("POStockInBackBill/set_SavePonderationBillMain_Temp_Source_Fast_Json?HSourceBillType=1201&HSourceBillNo=" + sReceipt + Query(oBill)));
+            Ok(Api.Get("POStockInBackBill/get_CheckTypeByBarCode_All_Json?sCode=PC0001&HBillType=1239&sMaker=admin&WhID=1&SPID=0&sQty=4&sRedBlue=true&SourceFlag=true"
+                + "&sSourceBillNo=" + sReceipt + "&sSourceType=1201&HOWNERID=0" + Query(oBill)));
+            Ok(Api.Post("POStockInBackBill/set_SavePOStockInBackBill_Json", Head(oBill, "1239", 1)));
+
+            AssertSaved(oBill, 1, -1, -4);
+            Assert.Equal(sReceipt, (string)Api.Rows("select FSourceBillNo from ICStockBillEntry where FInterID=" + (long)oBill["HInterID"]).Rows[0][0]);
+        }
+
+        [Fact]
         public void SalesDeliveryFromSalesOrder()
         {
             JToken oBill = NewBill("SellOut/GetMAXNum");
