@@ -362,7 +362,7 @@ namespace WebAPI.Controllers
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 0;
-                    objJsonResult.Message = "删除失败！";
+                    objJsonResult.Message = "删除失败！" + sMsgSaveMessageID;
                     objJsonResult.data = null;
                     return objJsonResult;
                 }
@@ -372,7 +372,7 @@ namespace WebAPI.Controllers
             {
                 objJsonResult.code = "0";
                 objJsonResult.count = 0;
-                objJsonResult.Message = "删除失败！";
+                objJsonResult.Message = "删除失败！" + ex.Message;
                 objJsonResult.data = null;
                 return objJsonResult;
             }

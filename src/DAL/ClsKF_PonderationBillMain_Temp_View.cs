@@ -22,32 +22,32 @@ namespace DAL
 
         #region//暂存明细
         /// <summary>
-        /// 一张单据的暂存明细；sWhere 为追加条件（" and ..."）
+        /// 一张单据的暂存明细；sWhere 为追加条件（" and ..."，值以参数传入）
         /// </summary>
         public DataSet GetInfoByID_View(long lngInterID, string sBillType, string sWhere)
         {
-            return oCn.RunProcReturn("select * from h_v_KF_PonderationBillMain_Temp where HInterID=" + lngInterID + " and HBillType='" + SqlStr(sBillType) + "' "
-                + sWhere + " order by HItemID", "h_v_KF_PonderationBillMain_Temp");
+            return oCn.RunProcReturn("select * from h_v_KF_PonderationBillMain_Temp where HInterID=" + lngInterID + " and HBillType='" + SqlStr(sBillType) + "' ",
+                sWhere, " order by HItemID", "h_v_KF_PonderationBillMain_Temp");
         }
 
         /// <summary>
-        /// 一张单据的暂存明细按物料（辅助属性、计划跟踪号）、源单行、调入调出仓库仓位汇总；sWhere 为追加条件（" and ..."）
+        /// 一张单据的暂存明细按物料（辅助属性、计划跟踪号）、源单行、调入调出仓库仓位汇总；sWhere 为追加条件（" and ..."，值以参数传入）
         /// </summary>
         public DataSet GetInfoByID_View_Sum(long lngInterID, string sBillType, string sWhere)
         {
             string sGroup = "HInterID,HBillNo,HBillType,HMaterID,HMaterNumber,HMaterName,HMaterModel,HUnitName,HAuxPropID,HMTONo,"
                 + "HSourceInterID,HSourceEntryID,HSourceBillNo,HSourceBillType,HWhID,HWhName,HStockPlaceID,HStockPlaceName,HSCWHID,HSCWHName,HOutStockPlaceID,HOutStockPlaceName";
             return oCn.RunProcReturn("select " + sGroup + ",max(HQtyMust) as HQtyMust,sum(HQty) as HQty,sum(HPieceQty) as HPieceQty"
-                + " from h_v_KF_PonderationBillMain_Temp where HInterID=" + lngInterID + " and HBillType='" + SqlStr(sBillType) + "' " + sWhere
-                + " group by " + sGroup + " order by min(HItemID)", "h_v_KF_PonderationBillMain_Temp");
+                + " from h_v_KF_PonderationBillMain_Temp where HInterID=" + lngInterID + " and HBillType='" + SqlStr(sBillType) + "' ", sWhere,
+                " group by " + sGroup + " order by min(HItemID)", "h_v_KF_PonderationBillMain_Temp");
         }
 
         /// <summary>
-        /// 暂存表中某单据类型还没生成单据的单据（每单一行）；sWhere 为追加条件（" and ..."）
+        /// 暂存表中某单据类型还没生成单据的单据（每单一行）；sWhere 为追加条件（" and ..."，值以参数传入）
         /// </summary>
         public DataSet GetKf_PonderationBillMain_TempList(string sBillType, string sWhere)
         {
-            return oCn.RunProcReturn("select * from h_v_KF_PonderationBillMain_TempBillList where HBillType='" + SqlStr(sBillType) + "' " + sWhere + " order by HInterID desc",
+            return oCn.RunProcReturn("select * from h_v_KF_PonderationBillMain_TempBillList where HBillType='" + SqlStr(sBillType) + "' ", sWhere, " order by HInterID desc",
                 "h_v_KF_PonderationBillMain_TempBillList");
         }
         #endregion

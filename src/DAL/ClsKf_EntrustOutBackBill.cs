@@ -12,12 +12,12 @@ namespace DAL
 
         #region//PDA新增单据
         /// <summary>
-        /// 无源单：生成红字委外出库单（FTranType 24）
+        /// 无源单：生成红字委外出库单（FTranType 28）
         /// </summary>
         /// <returns>true：保存成功，false：保存失败，原因在sReturn</returns>
         public bool AddBill_PDA_NoSource(ref string sReturn)
         {
-            return AddBill_K3(omodel, 24, true, omodel.HDeptID, omodel.HSupID, omodel.HSecManagerID, omodel.HKeeperID, ref sReturn);
+            return AddBill_K3(omodel, 28, true, omodel.HDeptID, omodel.HSupID, omodel.HSecManagerID, omodel.HKeeperID, ref sReturn);
         }
         #endregion
     }

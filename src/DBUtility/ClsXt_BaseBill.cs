@@ -35,7 +35,7 @@ namespace DBUtility
         /// 表体仓库：FDCStockID/FDCSPID = 暂存HWhID/HStockPlaceID，FSCStockID/FSCSPID = 暂存HSCWHID/HOutStockPlaceID（调拨的调出方）。
         /// </summary>
         /// <param name="oMain">表头</param>
-        /// <param name="iTranType">K3单据类型：1外购入库 2产品入库 5委外入库 10其他入库 21销售出库 24领料/委外出库 29其他出库 41调拨</param>
+        /// <param name="iTranType">K3单据类型：1外购入库 2产品入库 5委外入库 10其他入库 21销售出库 24领料 28委外出库 29其他出库 41调拨</param>
         /// <param name="bRed">红字</param>
         /// <param name="lDeptID">部门</param>
         /// <param name="lSupID">供应商/客户/加工单位</param>

@@ -135,7 +135,7 @@ CREATE TABLE Gy_Group (
   HEndFlag TINYINT(1) NOT NULL DEFAULT 1,
   HStopFlag TINYINT(1) NOT NULL DEFAULT 0
 );
--- 职员（HGroupID：所属班组，职员视图里叫 HWHID）
+-- 职员（HGroupID：所属班组）
 CREATE TABLE Gy_Employee (
   HItemID BIGINT NOT NULL PRIMARY KEY,
   HNumber VARCHAR(50) NOT NULL DEFAULT '',
@@ -247,7 +247,7 @@ CREATE VIEW h_v_IF_Group AS
   FROM Gy_Group g LEFT JOIN Gy_Department d ON d.HItemID = g.HDeptID;
 CREATE VIEW h_v_IF_Employee AS
   SELECT e.HItemID, e.HNumber, e.HName, e.HDeptID, ifnull(d.HName, '') AS HDeptName, e.HGroupID, ifnull(g.HName, '') AS HGroupName,
-         e.HGroupID AS HWHID, e.HEndFlag, e.HStopFlag
+         e.HEndFlag, e.HStopFlag
   FROM Gy_Employee e LEFT JOIN Gy_Department d ON d.HItemID = e.HDeptID LEFT JOIN Gy_Group g ON g.HItemID = e.HGroupID;
 CREATE VIEW h_v_IF_Supplier AS
   SELECT HItemID, HNumber, HName, HEndFlag, HStopFlag FROM Gy_Supplier;
@@ -443,7 +443,7 @@ DELIMITER ;
 -- ===================================================================
 -- @@SECTION bills
 -- K3 出入库单（PDA 保存的单据落在这里；ClsXt_BaseBill.AddBill_K3 写入）
--- FTranType：1外购入库 2产品入库 5委外入库 10其他入库 21销售出库 24领料/委外出库 29其他出库 41调拨；FROB：1蓝字 -1红字（红字数量为负）
+-- FTranType：1外购入库 2产品入库 5委外入库 10其他入库 21销售出库 24领料 28委外出库 29其他出库 41调拨；FROB：1蓝字 -1红字（红字数量为负）
 CREATE TABLE ICStockBill (
   FInterID BIGINT NOT NULL PRIMARY KEY,
   FBillNo VARCHAR(50) NOT NULL DEFAULT '',

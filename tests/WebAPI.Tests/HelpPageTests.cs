@@ -30,6 +30,7 @@ namespace WebAPI.Tests
 
             var api = (ViewResult)help.Api(login.GetFriendlyId());
             Assert.Same(login, ((HelpPageApiModel)api.Model).ApiDescription);
+            Assert.All(apis, a => Assert.Same(a, ((HelpPageApiModel)((ViewResult)help.Api(a.GetFriendlyId())).Model).ApiDescription));
 
             Assert.Equal("Error", ((ViewResult)help.Api("GET-No-Such-Api")).ViewName);
         }

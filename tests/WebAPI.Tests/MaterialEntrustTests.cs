@@ -115,7 +115,7 @@ namespace WebAPI.Tests
 
             Ok(Save("EntrustOut/set_SaveEntrustOutBill_Json", "1211", ",\"HSupID\":2,\"HDeptID\":3"));
 
-            AssertSaved(24, 1, new[] { "PC0001" }, new[] { 30.0 });
+            AssertSaved(28, 1, new[] { "PC0001" }, new[] { 30.0 });
         }
 
         [Fact]
@@ -131,7 +131,7 @@ namespace WebAPI.Tests
 
                 Ok(Save(sSave, "1238", ",\"HSupID\":2,\"HDeptID\":3"));
 
-                AssertSaved(24, -1, new[] { "PC0001" }, new[] { -5.0 });
+                AssertSaved(28, -1, new[] { "PC0001" }, new[] { -5.0 });
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using SQLHelper;
 using Xunit;
@@ -54,6 +55,8 @@ namespace WebAPI.Tests
             Assert.Equal(1, (int)saved["count"]);
             object lines = new ClsCN().RunProcReturn("select count(*) from Sc_StationInBillSub s join Sc_StationInBillMain m on m.HInterID=s.HInterID where m.HInterID>37900000 and s.HQty in (20,30)", "t").Tables[0].Rows[0][0];
             Assert.Equal(2L, System.Convert.ToInt64(lines));
+            Assert.All(Api.Rows("select HYear,HPeriod from Sc_StationInBillMain where HInterID>37900000").Rows.Cast<System.Data.DataRow>(),
+                r => Assert.Equal(System.DateTime.Now.Year * 100 + System.DateTime.Now.Month, System.Convert.ToInt64(r["HYear"]) * 100 + System.Convert.ToInt64(r["HPeriod"])));
 
             JObject refused = Api.Post("LEMS/Sub_SaveBill_Json", "{\"oMain\":\"\"}");
             Assert.Equal("上传失败！汇报单没有表体，不能保存！", (string)refused["Message"]);

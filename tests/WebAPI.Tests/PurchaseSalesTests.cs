@@ -69,6 +69,10 @@ namespace WebAPI.Tests
             Ok(Api.Get("POStockInBill/get_CheckTypeByBarCode_All_Json?sCode=SN0002&HBillType=1201" + sScan));
             Assert.Equal(4, ((JArray)Api.Get("POStockInBill/DisBillEntryList_Webs_Json?HBillID=" + lInterID + "&HBillType=1201&sWhere=")["data"]).Count);
             Assert.Equal(4L, (long)Api.Get("POStockInBillList/DisBillEntryList_Mate_Webs_Json?HBillType=1201&sWhere=" + System.Uri.EscapeDataString(" and HInterID=" + lInterID))["data"][0]["HRowCount"]);
+            Assert.True(new ClsCN().RunProc("insert into KF_PonderationBillMain_Temp (HInterID, HBillNo, HBillType, HMaterID, HWhID, HQty, HBarCode) values (" + (lInterID + 9000) + ", 'WGRK_O', '1201', 1, 1, 1, 'SN0002')"));
+            Assert.Equal(2, ((JArray)Api.Get("POStockInBill/DisBillEntryList_Webs_Json?HBillID=" + lInterID + "&HBillType=1201&sWhere=" + System.Uri.EscapeDataString(" and HBarCode='SN0004' or HBarCode='SN0002'"))["data"]).Count);
+            Assert.Null(Api.Get("OtherOutBillList/DisBillEntryList_Mate_Webs_Json?HBillType=1206&sWhere=" + System.Uri.EscapeDataString(" and HInterID=" + lInterID + " or HInterID=" + (lInterID + 9000)))["data"].ToObject<object>());
+            Assert.True(new ClsCN().RunProc("delete from KF_PonderationBillMain_Temp where HInterID=" + (lInterID + 9000)));
 
             Ok(Api.Get("POStockInBill/Delete_Json?HInterID=" + lInterID + "&HMaterID=1&HAuxPropID=0&HMTONo=&HSourceInterID=1001&HSourceEntryID=2&sHBillType=1201"));
             Ok(Api.Post("POStockInBill/set_SavePOStockInBill_Json", Head(oBill, "1201", 1)));

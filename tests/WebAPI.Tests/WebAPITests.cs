@@ -18,13 +18,15 @@ namespace WebAPI.Tests
         }
 
         [Fact]
-        public void ChangedPasswordLogsInAndMismatchOrUnknownUserIsRefused()
+        public void ChangedPasswordLogsInAndMismatchUnknownUserOrWrongOldPasswordIsRefused()
         {
-            new ClsCN().RunProc("insert into Gy_Czygl (Czybm, Czymc, Czmm) values ('pwd_user', 'pwd', '')");
-            Assert.Equal("2次密码不一致！", (string)Api.Get("Web/GetXGPassword?UserName=pwd_user&oldPassword=&PassWord=a1&Repassword=a2")["Message"]);
-            Assert.Equal("没有这个用户，不能修改密码！", (string)Api.Get("Web/GetXGPassword?UserName=nobody&oldPassword=&PassWord=a1&Repassword=a1")["Message"]);
+            new ClsCN().RunProc("insert into Gy_Czygl (Czybm, Czymc, Czmm) values ('pwd_user', 'pwd', '" + Pub_Class.ClsPub.StrToPsd("old1") + "')");
+            Assert.Equal("2次密码不一致！", (string)Api.Get("Web/GetXGPassword?UserName=pwd_user&oldPassword=old1&PassWord=a1&Repassword=a2")["Message"]);
+            Assert.Equal("没有这个用户，不能修改密码！", (string)Api.Get("Web/GetXGPassword?UserName=nobody&oldPassword=old1&PassWord=a1&Repassword=a1")["Message"]);
+            Assert.Equal("原密码错误，不能修改密码！", (string)Api.Get("Web/GetXGPassword?UserName=pwd_user&oldPassword=wrong&PassWord=a1&Repassword=a1")["Message"]);
+            Assert.Equal(0, (int)Api.Get("Web/GetUser?UserName=pwd_user&PassWord=a1")["count"]);
 
-            Assert.Equal(1, (int)Api.Get("Web/GetXGPassword?UserName=pwd_user&oldPassword=&PassWord=a1&Repassword=a1")["count"]);
+            Assert.Equal(1, (int)Api.Get("Web/GetXGPassword?UserName=pwd_user&oldPassword=old1&PassWord=a1&Repassword=a1")["count"]);
             Assert.Equal(1, (int)Api.Get("Web/GetUser?UserName=pwd_user&PassWord=a1")["count"]);
         }
 

@@ -502,16 +502,16 @@ namespace WebAPI.Controllers
             }
             objJsonResult.code = "0";
             objJsonResult.count = 0;
-            objJsonResult.Message = "删除失败！";
+            objJsonResult.Message = "删除失败！" + sErrInfo;
 
             objJsonResult.data = null;
             return objJsonResult;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
             objJsonResult.code = "0";
             objJsonResult.count = 0;
-            objJsonResult.Message = "删除失败！";
+            objJsonResult.Message = "删除失败！" + ex.Message;
 
             objJsonResult.data = null;
             return objJsonResult;

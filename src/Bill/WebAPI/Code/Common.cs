@@ -32,7 +32,7 @@ public class Common
         }
         catch (Exception)
         {
-            return "{Rows:[],Total:0}";
+            return "{\"Rows\":[],\"Total\":\"0\"}";
         }
     }
     public static string DataTableToJSON(DataTable dt, long HRows)
@@ -46,7 +46,7 @@ public class Common
         }
         catch (Exception)
         {
-            return "{Rows:[],Total:0}";
+            return "{\"Rows\":[],\"Total\":\"0\"}";
         }
     }
 
@@ -122,9 +122,9 @@ public class Common
         {
             return System.Web.HttpContext.Current.Session["HUserName"].ToString();
         }
-        catch (Exception e)
+        catch (Exception)
         {
-            return e.Message;
+            return "";
         }
     }
 

@@ -165,7 +165,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode_Fast(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -290,7 +290,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {
                     sErrMsg = "所扫源单条码不属于此模块源单范围！";
@@ -485,7 +485,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode_OutFast(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -609,7 +609,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
 
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {
@@ -784,7 +784,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -909,7 +909,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, 3)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
 
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Web;
 using System.Web.Http;
 using System.Web.Http.Description;
 using WebAPI.Areas.HelpPage.Models;
@@ -12,7 +13,7 @@ namespace WebAPI.Areas.HelpPage
         /// Gets the model that represents an API displayed on the help page; null when no API has that id.
         /// </summary>
         /// <param name="config">The <see cref="HttpConfiguration"/>.</param>
-        /// <param name="apiDescriptionId">The <see cref="ApiDescription"/> ID (HTTP method + relative path).</param>
+        /// <param name="apiDescriptionId">The <see cref="ApiDescription"/> ID (HTTP method + relative path + query parameter names).</param>
         public static HelpPageApiModel GetHelpPageApiModel(this HttpConfiguration config, string apiDescriptionId)
         {
             ApiDescription apiDescription = config.Services.GetApiExplorer().ApiDescriptions
@@ -25,17 +26,20 @@ namespace WebAPI.Areas.HelpPage
         }
 
         /// <summary>
-        /// Generates an URI-friendly ID for the <see cref="ApiDescription"/>: "GET-Web-GetUser".
+        /// Generates an URI-friendly ID for the <see cref="ApiDescription"/>: "GET-Web-GetUser_UserName_PassWord"
+        /// (the query parameter names tell apart actions on the same path).
         /// </summary>
         public static string GetFriendlyId(this ApiDescription description)
         {
             string path = description.RelativePath;
+            string keys = String.Empty;
             int query = path.IndexOf('?');
             if (query >= 0)
             {
+                keys = "_" + String.Join("_", HttpUtility.ParseQueryString(path.Substring(query + 1)).AllKeys);
                 path = path.Substring(0, query);
             }
-            return description.HttpMethod.Method + "-" + path.Replace("/", "-").Replace("{", String.Empty).Replace("}", String.Empty);
+            return description.HttpMethod.Method + "-" + path.Replace("/", "-").Replace("{", String.Empty).Replace("}", String.Empty) + keys;
         }
     }
 }

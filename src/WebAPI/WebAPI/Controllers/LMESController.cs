@@ -43,8 +43,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_MES_StationInBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_MES_StationInBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_MES_StationInBillList");
                 }
             }
             catch (Exception)
@@ -76,8 +75,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_Sc_ProcessExchangeBillQuery where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_Sc_ProcessExchangeBillQuery");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_Sc_ProcessExchangeBillQuery");
                 }
             }
             catch (Exception)
@@ -103,7 +101,7 @@ namespace WebAPI.Controllers
             {
                 ClsCN hdrService = new ClsCN();
                 string sSql = "select * from h_v_Sc_ProcessExchangeBillQuerySub where hmainid = ";
-                string sFilter = sSql + sWhere;
+                string sFilter = sSql + Pub_Class.ClsPub.isLong(sWhere);
                 ds = hdrService.RunProcReturn(sFilter, "h_v_Sc_ProcessExchangeBillQuerySub");
             }
             catch (Exception)
@@ -137,8 +135,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_MES_StationOutBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_MES_StationOutBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_MES_StationOutBillList");
                 }
             }
             catch (Exception)
@@ -170,8 +167,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_MES_StationEntrustInBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_MES_StationEntrustInBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_MES_StationEntrustInBillList");
                 }
             }
             catch (Exception)
@@ -203,8 +199,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_Gy_RoutingBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_Gy_RoutingBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_Gy_RoutingBillList");
                 }
             }
             catch (Exception)
@@ -235,8 +230,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_IF_ICMOBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_IF_ICMOBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_IF_ICMOBillList");
                 }
             }
             catch (Exception)
@@ -262,8 +256,7 @@ namespace WebAPI.Controllers
                 else
                 {
                     string sSql = "select * from h_v_MES_StationEntrustOutBillList where 1 = 1 ";
-                    string sFilter = sSql + sWhere;
-                    ds = hdrService.RunProcReturn(sFilter, "h_v_MES_StationEntrustOutBillList");
+                    ds = hdrService.RunProcReturn(sSql, sWhere, "", "h_v_MES_StationEntrustOutBillList");
                 }
             }
             catch (Exception)
@@ -346,7 +339,7 @@ namespace WebAPI.Controllers
             try
             {
                 ClsCN hdrService = new ClsCN();
-                ds = hdrService.RunProcReturn("Select HItemID,HNumber 班组代码,HName 班组 from h_v_IF_Group where HStopflag=0 " + sWhere + " Order by HItemID ", "h_v_IF_Group");
+                ds = hdrService.RunProcReturn("Select HItemID,HNumber 班组代码,HName 班组 from h_v_IF_Group where HStopflag=0 ", sWhere, " Order by HItemID ", "h_v_IF_Group");
             }
             catch (Exception)
             {
@@ -369,7 +362,7 @@ namespace WebAPI.Controllers
             try
             {
                 ClsCN hdrService = new ClsCN();
-                ds = hdrService.RunProcReturn("Select HItemID,HNumber 生产资源代码,HName 生产资源 from Gy_Source where HStopflag=0 " + sWhere + " Order by HItemID ", "Gy_Source");
+                ds = hdrService.RunProcReturn("Select HItemID,HNumber 生产资源代码,HName 生产资源 from Gy_Source where HStopflag=0 ", sWhere, " Order by HItemID ", "Gy_Source");
             }
             catch (Exception)
             {
@@ -470,8 +463,8 @@ namespace WebAPI.Controllers
                 {
                     oBill.omodel.HInterID = oBillModify.omodel.HInterID;
                 }
-                oBill.omodel.HYear = 2011;
-                oBill.omodel.HPeriod = 1;
+                oBill.omodel.HYear = DateTime.Now.Year;
+                oBill.omodel.HPeriod = DateTime.Now.Month;
                 bool t;
                 if (BillStatus == Pub_Class.ClsPub.Enum_BillStatus.Add)
                 {

@@ -76,7 +76,7 @@ namespace WebAPI.Controllers
                 {
                     ds = webserver.GetKf_ProductInBillList(sWhere);  //生产入库单
                 }
-                if (ds == null || ds.Tables[0].Rows.Count <= 0)
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 0;
@@ -265,6 +265,14 @@ namespace WebAPI.Controllers
                 string sError = "";
                 bool bUpdate = false;
                 oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bUpdate, ref sError);  //若temp表有重复的就去更新
+                if (oView == null)
+                {
+                    objJsonResult.code = "0";
+                    objJsonResult.count = 0;
+                    objJsonResult.Message = "扫码失败！" + sError;
+                    objJsonResult.data = null;
+                    return objJsonResult;
+                }
                 model.HInterID = ClsPub.isLong(sInterID);
                 model.HBillNo = ClsPub.isStrNull(sBillNo);
                 model.HBillType = HBillType;

@@ -112,7 +112,7 @@ namespace WebAPI.Controllers
             {
                 objjson.code = "0";
                 objjson.count = 0;
-                objjson.Message = "登录异常！";
+                objjson.Message = "登录异常！" + ex.Message;
                 objjson.data = null;
                 return objjson;
             }
@@ -142,12 +142,21 @@ namespace WebAPI.Controllers
                     objjson.data = null;
                     return objjson;
                 }
-                ds = clscn.RunProcReturn("select Czmm from  Gy_Czygl where Czybm='" + SqlEscape(UserName) + "'", "Gy_Czygl");
+                ds = clscn.RunProcReturn("select Czmm from  Gy_Czygl where Czybm='" + SqlEscape(UserName.Trim()) + "'", "Gy_Czygl");
                 if (ds == null || ds.Tables[0].Rows.Count == 0)
                 {
                     objjson.code = "0";
                     objjson.count = 0;
                     objjson.Message = "没有这个用户，不能修改密码！";
+                    objjson.data = null;
+                    return objjson;
+                }
+                ds = new ClsUser().CheckMainID(UserName.Trim(), ClsPub.StrToPsd(oldPassword.Trim()));
+                if (ds == null || ds.Tables[0].Rows.Count == 0)
+                {
+                    objjson.code = "0";
+                    objjson.count = 0;
+                    objjson.Message = "原密码错误，不能修改密码！";
                     objjson.data = null;
                     return objjson;
                 }
@@ -454,12 +463,12 @@ namespace WebAPI.Controllers
             {
                 if (Employee != "")
                 {
-                    sWhere = " Where HStopFlag=0 and HWHID=" + HGroupID + " and ( HNumber like '%" + SqlEscape(Employee) + "%' or HName like '%" + SqlEscape(Employee) + "%' ) ";
+                    sWhere = " Where HStopFlag=0 and HGroupID=" + HGroupID + " and ( HNumber like '%" + SqlEscape(Employee) + "%' or HName like '%" + SqlEscape(Employee) + "%' ) ";
 
                 }
                 else
                 {
-                    sWhere = " Where HStopFlag=0 and HWHID=" + HGroupID + "";
+                    sWhere = " Where HStopFlag=0 and HGroupID=" + HGroupID + "";
                 }
             }
 

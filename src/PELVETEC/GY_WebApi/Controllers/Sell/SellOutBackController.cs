@@ -136,7 +136,7 @@ namespace WebAPI.Controllers
                     ds = this.webserver.GetKf_SellOutBillList(sWhere);
                 }
 
-                if (ds == null || ds.Tables[0].Rows.Count <= 0)
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     this.objJsonResult.code = "0";
                     this.objJsonResult.count = 0;
@@ -186,7 +186,7 @@ namespace WebAPI.Controllers
                     ds = this.webserver.GetKf_SellOutBillList(sWhere);
                 }
 
-                if (ds == null || ds.Tables[0].Rows.Count <= 0)
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     this.objJsonResult.code = "0";
                     this.objJsonResult.count = 0;

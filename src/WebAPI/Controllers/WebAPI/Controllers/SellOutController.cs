@@ -276,7 +276,7 @@ namespace WebAPI.Controllers
                 oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref sIsNoBarCos, ref sErrInfo);//取出相关表并写临时表
                 model.HInterID = ClsPub.isLong(sInterID);
                 model.HBillNo = ClsPub.isStrNull(sBillNo);
-                model.HBillType = HBillType;
+                model.HBillType = sBillType;
                 model.HMaker = "";
                 model.HMaterID = oView.HMaterID;
                 model.HAuxPropID = oView.HAuxPropID;
@@ -477,14 +477,14 @@ namespace WebAPI.Controllers
                 }
                 else
                 {
-                    objJsonResult.code = "0"; objJsonResult.count = 0; objJsonResult.Message = "删除失败！"; objJsonResult.data = null;
+                    objJsonResult.code = "0"; objJsonResult.count = 0; objJsonResult.Message = "删除失败！" + sErrInfo; objJsonResult.data = null;
                     return objJsonResult;
                 }
             }
 
             catch (System.Exception e)
             {
-                objJsonResult.code = "0"; objJsonResult.count = 0; objJsonResult.Message = "删除失败！"; objJsonResult.data = null;
+                objJsonResult.code = "0"; objJsonResult.count = 0; objJsonResult.Message = "删除失败！" + e.Message; objJsonResult.data = null;
                 return objJsonResult;
             }
 

@@ -189,7 +189,7 @@ namespace WebAPI.Controllers
                 {
                     objjson.code = "0";
                     objjson.count = 0;
-                    objjson.Message = "删除失败！";
+                    objjson.Message = "删除失败！" + sErrInfo;
                     objjson.data = null;
                     return objjson;
                 }
@@ -199,7 +199,7 @@ namespace WebAPI.Controllers
             {
                 objjson.code = "0";
                 objjson.count = 0;
-                objjson.Message = "删除失败！";
+                objjson.Message = "删除失败！" + ex.Message;
                 objjson.data = null;
                 return objjson;
             }
