@@ -115,30 +115,16 @@ namespace SQLHelper
 
         #region 执行带调用方查询条件的语句
         /// <summary>
-        /// 执行 sSql + 调用方给出的查询条件 sWhere + sTail，返回数据集；失败返回null
+        /// 执行 sSql + 调用方给出的查询条件 sWhere + sTail，返回数据集：sWhere 只能写成
+        /// " and 列 比较符 值 [and|or 列 比较符 值 ...]"（可加 not 与括号，比较符 = &lt;&gt; != &lt; &gt; &lt;= &gt;= like），
+        /// 值是 '...' 字符串或数字，以参数传入，整个条件加括号后接在 sSql 后；条件不是这种写法或执行失败返回null
         /// </summary>
         public DataSet RunProcReturn(string sSql, string sWhere, string sTail, string sTableName)
         {
-            string sErr = "";
-            return RunProcReturn(sSql, sWhere, sTail, sTableName, ref sErr);
-        }
-
-        /// <summary>
-        /// 执行 sSql + 调用方给出的查询条件 sWhere + sTail，返回数据集：sWhere 只能写成
-        /// " and 列 比较符 值 [and|or 列 比较符 值 ...]"（可加 not 与括号，比较符 = &lt;&gt; != &lt; &gt; &lt;= &gt;= like），
-        /// 值是 '...' 字符串或数字，以参数传入，整个条件加括号后接在 sSql 后；
-        /// 条件不是这种写法或执行失败返回null，原因写入sErr
-        /// </summary>
-        public DataSet RunProcReturn(string sSql, string sWhere, string sTail, string sTableName, ref string sErr)
-        {
             List<object> oValues = new List<object>();
             string sFilter = ToParamWhere(sWhere, oValues);
-            if (sFilter == null)
-            {
-                sErr = "查询条件不正确：" + sWhere;
-                return null;
-            }
-            return RunProcReturn(sSql + sFilter + sTail, sTableName, oValues, ref sErr);
+            string sErr = "";
+            return sFilter == null ? null : RunProcReturn(sSql + sFilter + sTail, sTableName, oValues, ref sErr);
         }
 
         /// <summary>
