@@ -1,6 +1,6 @@
 namespace WebAPI.Models
 {
-    public class Pensen
+    public class Person
     {
         public string Name { get; set; }
         public string Pwd { get; set; }
