@@ -368,8 +368,7 @@ namespace WebAPI.Controllers
         public object set_SaveEntrustOutBackBill_Json([FromBody]JObject oMain)
         {
 
-            String json = oMain["oMain"].ToString();
-            String jsonString = json.ToString();
+            String jsonString = oMain["oMain"].ToString();
 
             try
             {

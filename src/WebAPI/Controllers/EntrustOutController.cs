@@ -61,8 +61,7 @@ namespace WebAPI.Controllers
     {
         try
         {
-            string sessionValue = Common.GetSession();
-            return sessionValue;
+            return Common.GetSession();
         }
         catch (Exception ex)
         {
@@ -338,9 +337,7 @@ namespace WebAPI.Controllers
     [Route("EntrustOut/set_SaveEntrustOutBill_Json")]
     public object set_SaveEntrustOutBill_Json([FromBody] JObject oMain)
     {
-        string sMain = oMain["oMain"].ToString();
-
-        string json = sMain.ToString();//调用前台传过来的json数据。
+        string json = oMain["oMain"].ToString();//调用前台传过来的json数据。
 
         List<ClsKf_EntrustOutBillMain> ojsonClass = new List<ClsKf_EntrustOutBillMain>();
 
@@ -391,9 +388,7 @@ namespace WebAPI.Controllers
     [HttpPost]
     public object set_SaveEntrustOutBackBill_Json([FromBody] JObject oMain)
     {
-        string sMain = oMain["oMain"].ToString();
-
-        string json = sMain.ToString();//调用前台传过来的json数据。
+        string json = oMain["oMain"].ToString();//调用前台传过来的json数据。
 
         List<ClsKf_ICStockBillMain> ojsonClass = new List<ClsKf_ICStockBillMain>();
 

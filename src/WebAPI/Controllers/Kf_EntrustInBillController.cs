@@ -242,9 +242,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public object set_SaveEntrustInBill_Json([FromBody] JObject oMain)
         {
-            string sMain = oMain["oMain"].ToString();
-            
-            string json = sMain.ToString();//调用前台传过来的json数据。
+            string json = oMain["oMain"].ToString();//调用前台传过来的json数据。
 
             List<ClsKf_EntrustInBillMain> ojsonClass = new List<ClsKf_EntrustInBillMain>();
 
@@ -370,9 +368,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public object set_SaveEntrustInBackBill_Json([FromBody] JObject oMain)
         {
-            string sMain = oMain["oMain"].ToString();
-
-            string json = sMain.ToString();//调用前台传过来的json数据。
+            string json = oMain["oMain"].ToString();//调用前台传过来的json数据。
 
             List<ClsKf_ICStockBillMain> ojsonClass = new List<ClsKf_ICStockBillMain>();
 

@@ -449,12 +449,11 @@ namespace WebAPI.Controllers
         [Route("LEMS/Sub_SaveBill_Json")]
         public Object Sub_SaveBill_Json([FromBody] JObject oMain)
         {
-            string msg = oMain["oMain"].ToString();
-            string oString = msg.ToString();
+            string oString = oMain["oMain"].ToString();
             try
             {
                 List<ClsSc_StationInBillSub> list_Sub = new List<ClsSc_StationInBillSub>();
-                oString = "[" + oString.ToString() + "]";
+                oString = "[" + oString + "]";
                 list_Sub = JsonConvert.DeserializeObject<List<ClsSc_StationInBillSub>>(oString);
                 DAL.ClsSc_StationInBill oBill = new DAL.ClsSc_StationInBill();//新增
                 DAL.ClsSc_StationInBill oBillModify = new DAL.ClsSc_StationInBill();

@@ -29,8 +29,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string str = Common.GetSession();
-                return str;
+                return Common.GetSession();
             }
             catch (Exception ex)
             {
@@ -380,8 +379,7 @@ namespace WebAPI.Controllers
         [Route("SellOutBack/set_SaveSellOutBackBill_Json")]
         public object set_SaveSellOutBackBill_Json([FromBody] JObject oMain)
         {
-            string sMain = oMain["oMain"].ToString();
-            var sJson = sMain.ToString();
+            string sJson = oMain["oMain"].ToString();
 
             try
             {

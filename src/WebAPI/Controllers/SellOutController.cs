@@ -41,9 +41,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string oReturn = Common.GetSession();
-
-                return oReturn;
+                return Common.GetSession();
             }
             catch (Exception e)
             {
@@ -379,8 +377,7 @@ namespace WebAPI.Controllers
         [System.Web.Http.RouteAttribute("SellOut/set_SaveSellOutBill_Json")]
         public Object set_SaveSellOutBill_Json([FromBody] JObject oMain)
         {
-            string sJson1 = oMain["oMain"].ToString();
-            string sJson = sJson1.ToString();
+            string sJson = oMain["oMain"].ToString();
 
             try
             {
@@ -418,8 +415,7 @@ namespace WebAPI.Controllers
         [System.Web.Http.RouteAttribute("SellOut/set_SaveSellOutBackBill_Json")]
         public Object set_SaveSellOutBackBill_Json([FromBody] JObject oMain)
         {
-            string sJson1 = oMain["oMain"].ToString();
-            string sJson = sJson1.ToString();
+            string sJson = oMain["oMain"].ToString();
 
             try
             {
