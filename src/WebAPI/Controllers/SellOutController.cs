@@ -384,11 +384,11 @@ namespace WebAPI.Controllers
                 List<Model.ClsKf_SellOutBillMain> model = new List<Model.ClsKf_SellOutBillMain>();
                 ListModels mode = new ListModels();
                 model = mode.getSellOutBillMainByJson(sJson);
-                ((DBUtility.ClsXt_BaseBillMain)model[0]).HYear = ClsPub.isLong(System.DateTime.Now.Year);//取最近日期年份
-                ((DBUtility.ClsXt_BaseBillMain)model[0]).HDate = ClsPub.isDate(System.DateTime.Now.ToString("yyyy-MM-dd"));//取最近日期
+                model[0].HYear = ClsPub.isLong(System.DateTime.Now.Year);//取最近日期年份
+                model[0].HDate = ClsPub.isDate(System.DateTime.Now.ToString("yyyy-MM-dd"));//取最近日期
                 model[0].HRedBlueFlag = false;
 
-                string billtype = ((DBUtility.ClsXt_BaseBillMain)model[0]).HBillType;
+                string billtype = model[0].HBillType;
 
                 if (webserver.set_SaveSellOutBill_New(model[0], billtype, ref ClsPub.sErrInfo))
                 {
@@ -422,11 +422,11 @@ namespace WebAPI.Controllers
                 List<Model.ClsKf_ICStockBillMain> model = new List<Model.ClsKf_ICStockBillMain>();
                 ListModels mode = new ListModels();
                 model = mode.getICStockBillMainByJson(sJson);
-                ((DBUtility.ClsXt_BaseBillMain)model[0]).HYear = ClsPub.isLong(System.DateTime.Now.Year);//取最近日期年份
-                ((DBUtility.ClsXt_BaseBillMain)model[0]).HDate = ClsPub.isDate(System.DateTime.Now.ToString("yyyy-MM-dd"));//取最近日期
+                model[0].HYear = ClsPub.isLong(System.DateTime.Now.Year);//取最近日期年份
+                model[0].HDate = ClsPub.isDate(System.DateTime.Now.ToString("yyyy-MM-dd"));//取最近日期
                 model[0].HRedBlueFlag = false;
 
-                string billtype = ((DBUtility.ClsXt_BaseBillMain)model[0]).HBillType;
+                string billtype = model[0].HBillType;
 
                 if (webserver.set_SaveSellOutBackBill_New(model[0], billtype, ref ClsPub.sErrInfo))
                 {
