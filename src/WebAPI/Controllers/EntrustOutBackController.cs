@@ -297,9 +297,9 @@ namespace WebAPI.Controllers
 
                 string sErr = "";
 
-                bool sCountQty = false;
+                bool bHasSource = false;
 
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID,  ref sCountQty, ref sErr);
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID,  ref bHasSource, ref sErr);
 
                 model.HInterID = ClsPub.isLong(sInterID);//单据内码
                 model.HBillNo = ClsPub.isStrNull(sBillNo);//单据号

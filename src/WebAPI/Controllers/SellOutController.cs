@@ -270,8 +270,8 @@ namespace WebAPI.Controllers
             try
             {
                 string sErrInfo = "";
-                bool sIsNoBarCos = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref sIsNoBarCos, ref sErrInfo);//取出相关表并写临时表
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sErrInfo);//取出相关表并写临时表
                 model.HInterID = ClsPub.isLong(sInterID);
                 model.HBillNo = ClsPub.isStrNull(sBillNo);
                 model.HBillType = sBillType;
