@@ -341,11 +341,11 @@ namespace WebAPI.Controllers
 
         List<ClsKf_EntrustOutBillMain> ojsonClass = new List<ClsKf_EntrustOutBillMain>();
 
-        ListModels MyPonderationSupper = new ListModels();
+        ListModels oListModels = new ListModels();
         try
         {
 
-            ojsonClass = MyPonderationSupper.getEntrustOutBillMainByJson(json);
+            ojsonClass = oListModels.getEntrustOutBillMainByJson(json);
 
             ojsonClass[0].HYear = Convert.ToInt64(System.DateTime.Now.Year);
             ojsonClass[0].HDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));
@@ -392,11 +392,11 @@ namespace WebAPI.Controllers
 
         List<ClsKf_ICStockBillMain> ojsonClass = new List<ClsKf_ICStockBillMain>();
 
-        ListModels MyPonderationSupper = new ListModels();
+        ListModels oListModels = new ListModels();
         try
         {
 
-            ojsonClass = MyPonderationSupper.getICStockBillMainByJson(json);
+            ojsonClass = oListModels.getICStockBillMainByJson(json);
 
             ojsonClass[0].HYear = Convert.ToInt64(System.DateTime.Now.Year);
             ojsonClass[0].HDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));

@@ -246,11 +246,11 @@ namespace WebAPI.Controllers
 
             List<ClsKf_EntrustInBillMain> ojsonClass = new List<ClsKf_EntrustInBillMain>();
 
-            ListModels MyPonderationSupper = new ListModels();
+            ListModels oListModels = new ListModels();
             try
             {
                
-                ojsonClass = MyPonderationSupper.getEntrustInBillMainByJson(json);
+                ojsonClass = oListModels.getEntrustInBillMainByJson(json);
 
                 ojsonClass[0].HYear = Convert.ToInt64(System.DateTime.Now.Year);
                 ojsonClass[0].HDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));
@@ -372,11 +372,11 @@ namespace WebAPI.Controllers
 
             List<ClsKf_ICStockBillMain> ojsonClass = new List<ClsKf_ICStockBillMain>();
 
-            ListModels MyPonderationSupper = new ListModels();
+            ListModels oListModels = new ListModels();
             try
             {
 
-                ojsonClass = MyPonderationSupper.getICStockBillMainByJson(json);
+                ojsonClass = oListModels.getICStockBillMainByJson(json);
 
                 ojsonClass[0].HYear = Convert.ToInt64(System.DateTime.Now.Year);
                 ojsonClass[0].HDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));
