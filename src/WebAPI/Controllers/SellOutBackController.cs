@@ -61,7 +61,7 @@ namespace WebAPI.Controllers
         public double sRelQty = 0;
 
         /// <summary>
-        /// 1、获取最大号。已完成
+        /// 1、获取最大号。
         /// </summary>
         /// <returns></returns>
         [HttpGet]
@@ -114,7 +114,7 @@ namespace WebAPI.Controllers
         }
 
         /// <summary>
-        /// 2、根据来源单单号获取订单信息。已完成
+        /// 2、根据来源单单号获取订单信息。
         /// </summary>
         /// <param name="HSourceBillNo"></param>
         /// <returns></returns>
@@ -164,7 +164,7 @@ namespace WebAPI.Controllers
         }
 
         /// <summary>
-        /// 3、保存订单的临时表信息，并获取明细。已完成
+        /// 3、保存订单的临时表信息，并获取明细。
         /// </summary>
         /// <param name="HSourceBillNo"></param>
         /// <returns></returns>
@@ -226,7 +226,7 @@ namespace WebAPI.Controllers
         }
 
         /// <summary>
-        /// 4、获取明细信息。已完成
+        /// 4、获取明细信息。
         /// </summary>
         /// <param name="HBillID"></param>
         /// <returns></returns>
@@ -268,7 +268,7 @@ namespace WebAPI.Controllers
 
 
         /// <summary>
-        /// 5、扫描条码，返回信息。测试通过。
+        /// 5、扫描条码，返回信息。
         /// </summary>
         /// <param name="sCode"></param>
         /// <returns></returns>
