@@ -44,8 +44,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string getMsg = Common.GetSession();
-                return getMsg;
+                return Common.GetSession();
 
             }
             catch (Exception ex)

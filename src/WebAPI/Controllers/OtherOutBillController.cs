@@ -45,8 +45,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sUserName = Common.GetSession();
-                return sUserName;
+                return Common.GetSession();
             }
             catch (Exception)
             {

@@ -52,8 +52,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string ss = Common.GetSession();
-                return ss;
+                return Common.GetSession();
             }
             catch (Exception ex)
             {

@@ -57,8 +57,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sessionId = Common.GetSession();
-                return sessionId;
+                return Common.GetSession();
             }
             catch (Exception ex)
             {

@@ -43,8 +43,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sJsonSession = Common.GetSession();
-                return sJsonSession;
+                return Common.GetSession();
             }
             catch (Exception)
             {

@@ -49,8 +49,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string cookies = Common.GetSession();
-                return cookies;
+                return Common.GetSession();
             }
             catch (Exception ex)
             {

@@ -76,8 +76,7 @@ namespace WebAPI.Controllers
         {
             try
             {
-                string sSession = Common.GetSession();
-                return sSession;
+                return Common.GetSession();
             }
             catch (Exception e)
             {
