@@ -213,8 +213,7 @@ namespace WebAPI.Controllers
         {
             
 
-            string HBillJson = oMain["oMain"].ToString();
-            string sHBillJson = HBillJson.ToString();
+            string sHBillJson = oMain["oMain"].ToString();
 
             try
             {
@@ -369,8 +368,7 @@ namespace WebAPI.Controllers
         {
 
 
-            string HBillJson = oMain["oMain"].ToString();
-            string sHBillJson = HBillJson.ToString();
+            string sHBillJson = oMain["oMain"].ToString();
 
             try
             {

@@ -174,15 +174,13 @@ namespace WebAPI.Controllers
         public Object set_SaveMoveStockBill_Json([FromBody]JObject oMain)
         {
             String JsonDetail = oMain["oMain"].ToString();
-
-            string s = JsonDetail.ToString();
             try
             {
                 List<ClsKf_MoveStockBillMain> Models = new List<ClsKf_MoveStockBillMain>();
 
                 ListModels LModels = new ListModels();
 
-                Models = LModels.getMoveStockBillMainByJson(s);
+                Models = LModels.getMoveStockBillMainByJson(JsonDetail);
                 Models[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 Models[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
                 string HBillType = Models[0].HBillType;

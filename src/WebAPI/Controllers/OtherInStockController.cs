@@ -250,9 +250,7 @@ namespace WebAPI.Controllers
         [Route("OtherInStockBill/set_SaveOtherInBackBill_Json")]
         public Object set_SaveOtherInBackBill_Json([FromBody] JObject oMain)
         {
-            var substring =  oMain["oMain"];
-            string sPara = substring.ToString();
-            string sMainPara= sPara.ToString();
+            string sMainPara = oMain["oMain"].ToString();
             try
             {
                 List<ClsKf_ICStockBillMain> models = new List<ClsKf_ICStockBillMain>();             
@@ -298,9 +296,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public Object set_SaveOtherInStockBill_Json([FromBody] JObject oMain)
         {
-            var substring = oMain["oMain"];
-            string sPara = substring.ToString();
-            string sMainPara = sPara.ToString();
+            string sMainPara = oMain["oMain"].ToString();
             try
             {
                 List<ClsKf_OtherInBillMain> models = new List<ClsKf_OtherInBillMain>();

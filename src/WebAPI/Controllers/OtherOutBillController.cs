@@ -236,15 +236,13 @@ namespace WebAPI.Controllers
         public Object set_SaveOtherOutBackBill_Json([FromBody]JObject oMain)
         {
             String JsonDetail = oMain["oMain"].ToString();
-
-            string s = JsonDetail.ToString();
             try
             {
                 List<ClsKf_ICStockBillMain> Models = new List<ClsKf_ICStockBillMain>();
 
                 ListModels LModels = new ListModels();
 
-                Models = LModels.getICStockBillMainByJson(s);
+                Models = LModels.getICStockBillMainByJson(JsonDetail);
                 Models[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 Models[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
                 string HBillType = Models[0].HBillType;
@@ -345,15 +343,13 @@ namespace WebAPI.Controllers
         public Object set_set_SaveOtherOutBill_Json([FromBody]JObject oMain)
         {
             String JsonDetail = oMain["oMain"].ToString();
-
-            string s = JsonDetail.ToString();
             try
             {
                 List<ClsKf_OtherOutBillMain> Models = new List<ClsKf_OtherOutBillMain>();
 
                 ListModels LModels = new ListModels();
 
-                Models = LModels.getOtherOutBillMainByJson(s);
+                Models = LModels.getOtherOutBillMainByJson(JsonDetail);
                 Models[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 Models[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
                 string HBillType = Models[0].HBillType;

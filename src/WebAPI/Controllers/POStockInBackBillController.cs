@@ -283,9 +283,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public Object set_SavePOStockInBackBill_Json([FromBody] JObject oMain)
         {
-            var substring = oMain["oMain"];
-            string sPara = substring.ToString();
-            string sMainPara = sPara.ToString();
+            string sMainPara = oMain["oMain"].ToString();
             try
             {
                 List<ClsKf_ICStockBillMain> models = new List<ClsKf_ICStockBillMain>();

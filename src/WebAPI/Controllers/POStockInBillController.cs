@@ -519,13 +519,12 @@ namespace WebAPI.Controllers
         public object set_SavePOStockInBackBill_Json([FromBody]JObject oMain)
         {
             string json = oMain["oMain"].ToString();
-            string sn = json.ToString();
 
             try
             {
                 List<ClsKf_ICStockBillMain> smodels = new List<ClsKf_ICStockBillMain>();
                 ListModels listModels = new ListModels();
-                smodels = listModels.getICStockBillMainByJson(sn);
+                smodels = listModels.getICStockBillMainByJson(json);
 
                 smodels[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 smodels[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
@@ -569,14 +568,13 @@ namespace WebAPI.Controllers
         public object set_SavePOStockInBill_Json([FromBody]JObject oMain)
         {
             string json = oMain["oMain"].ToString();
-            string sn = json.ToString();
             
 
             try
             {
                 List<ClsKf_POStockInBillMain> smodels = new List<ClsKf_POStockInBillMain>();
                 ListModels listModels = new ListModels();
-                smodels = listModels.getPOStockInBillMainByJson(sn);
+                smodels = listModels.getPOStockInBillMainByJson(json);
 
                 smodels[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 smodels[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));

@@ -166,8 +166,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public Object set_SaveProductInBackBill_Json([FromBody] JObject oMain)
         {
-            string msg = oMain["oMain"].ToString();//获取退库单ListB表体集合对象
-            string oString = msg.ToString();
+            string oString = oMain["oMain"].ToString();//获取退库单ListB表体集合对象
             try
             {    //获取OMain（表头对象）
                 List<ClsKf_ICStockBillMain> list1 = new List<ClsKf_ICStockBillMain>();   //把ClsKf_ProductInBillMain单据头替换成产品退库单对象
@@ -331,8 +330,7 @@ namespace WebAPI.Controllers
         public Object set_ProductInBackBill_Json([FromBody] JObject oMain)
         {
             //单据表头
-            string msg = oMain["oMain"].ToString();//获取入库单ListB表体集合对象
-            string oString = msg.ToString();
+            string oString = oMain["oMain"].ToString();//获取入库单ListB表体集合对象
             try
             {    //获取OMain（表头对象）
                 List<ClsKf_ProductInBillMain> list1 = new List<ClsKf_ProductInBillMain>();   //把ClsKf_ProductInBillMain单据头替换成产品退库单对象

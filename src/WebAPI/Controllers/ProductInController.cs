@@ -327,13 +327,13 @@ namespace WebAPI.Controllers
         [Route("ProductIn/set_SaveProductInBill_Json")]
         public object set_SaveProductInBill_Json([FromBody] Newtonsoft.Json.Linq.JObject oMain)
         {
-            string sInterID = oMain["oMain"].ToString();
+            string json = oMain["oMain"].ToString();
 
             try
             {
                 List<ClsKf_ProductInBillMain> oProductInBillMainList = new List<ClsKf_ProductInBillMain>();
                 ListModels listModels = new ListModels();
-                oProductInBillMainList = listModels.getProductInBillMainByJson(sInterID);
+                oProductInBillMainList = listModels.getProductInBillMainByJson(json);
                 oProductInBillMainList[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 oProductInBillMainList[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
                 string HBillType = oProductInBillMainList[0].HBillType;

@@ -168,9 +168,7 @@ namespace WebAPI.Controllers
         [Route("Production/set_SaveReportBill_Json")]
         public object set_SaveMoveStockBill_Json([FromBody]JObject oMain)
         {
-            var str0 = oMain["oMain"].ToString();
-
-            string str = str0.ToString();
+            string str = oMain["oMain"].ToString();
             try
             {
                 List<ClsSc_ICMOReportBillMain> MoveStock = new List<ClsSc_ICMOReportBillMain>();
@@ -446,9 +444,7 @@ namespace WebAPI.Controllers
         [HttpPost]
         public object set_SaveProductInBill_Json([FromBody]JObject oMain)
         {
-            var str0 = oMain["oMain"].ToString();
-
-            string str = str0.ToString();
+            string str = oMain["oMain"].ToString();
             try
             {
                 List<ClsKf_ProductInBillMain> MoveStock = new List<ClsKf_ProductInBillMain>();
