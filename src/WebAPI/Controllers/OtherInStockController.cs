@@ -196,8 +196,8 @@ namespace WebAPI.Controllers
                 model.HMaterID = oView.HMaterID;
                 model.HAuxPropID = oView.HAuxPropID;
                 model.HErpClsID = oView.HErpClsID;
-                model.HQty = (double)oView.HQty;
-                model.HQtyMust = (double)oView.HinitQty;
+                model.HQty = oView.HQty;
+                model.HQtyMust = oView.HinitQty;
                 model.HBarCode = oView.HBarCode;
                 model.HBatchNo = oView.HBatchNo;
                 model.HMTONo = oView.HMTONo;

@@ -117,7 +117,7 @@ namespace WebAPI.Controllers
         #endregion
 
 
-        #region 产品入库单碎片扫描
+        #region 产品入库单扫描
 
         [HttpGet]
         [Route("ProductIn/DisBillEntryList_Webs_Json")]

@@ -132,7 +132,7 @@ namespace WebAPI.Controllers
         private Models.json objjson = new Models.json();
 
 
-        #region 装配单碎片扫描
+        #region 装配单扫描
         [Route("Assembly/DisBillEntryList_Mate_Webs_Json")]
         [HttpGet]
         public Object DisBillEntryList_Mate_Webs_Json(long HInterID, string sBillType, string sWhere)
