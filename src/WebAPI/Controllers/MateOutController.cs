@@ -218,8 +218,8 @@ namespace WebAPI.Controllers
             try
             {
                 List<ClsKf_MateOutBillMain> oMainth = new List<ClsKf_MateOutBillMain>();
-                ListModels oBillString = new ListModels();
-                oMainth = oBillString.getMateOutBillMainByJson(sHBillJson);
+                ListModels listModels = new ListModels();
+                oMainth = listModels.getMateOutBillMainByJson(sHBillJson);
 
                 oMainth[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 oMainth[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
@@ -373,8 +373,8 @@ namespace WebAPI.Controllers
             try
             {
                 List<ClsKf_ICStockBillMain> oMainth = new List<ClsKf_ICStockBillMain>();
-                ListModels oBillString = new ListModels();
-                oMainth = oBillString.getICStockBillMainByJson(sHBillJson);
+                ListModels listModels = new ListModels();
+                oMainth = listModels.getICStockBillMainByJson(sHBillJson);
 
                 oMainth[0].HYear = ClsPub.isLong(DateTime.Now.Year);
                 oMainth[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));

@@ -342,10 +342,10 @@ namespace WebAPI.Controllers
         [System.Web.Http.Route("OtherInBill/Delete_Json")]
         public Object Delete_Json(long HInterID, long HMaterID, long HAuxPropID, string HMTONo, long HSourceInterID, long HSourceEntryID, string sHBillType)
         {
-            string sMsgSaveMessageID = string.Empty;
+            string sErrInfo = string.Empty;
             try
             {
-                if (webserver.set_DelPonderationBillMain_Temp_InterIDAndSource(HInterID, HMaterID, HAuxPropID, HMTONo, HSourceInterID, HSourceEntryID, sHBillType, ref sMsgSaveMessageID))
+                if (webserver.set_DelPonderationBillMain_Temp_InterIDAndSource(HInterID, HMaterID, HAuxPropID, HMTONo, HSourceInterID, HSourceEntryID, sHBillType, ref sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;
@@ -357,7 +357,7 @@ namespace WebAPI.Controllers
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 0;
-                    objJsonResult.Message = "删除失败！" + sMsgSaveMessageID;
+                    objJsonResult.Message = "删除失败！" + sErrInfo;
                     objJsonResult.data = null;
                     return objJsonResult;
                 }
@@ -421,10 +421,10 @@ namespace WebAPI.Controllers
         [System.Web.Http.Route("OtherInBillList/Delete_Json")]
         public Object Delete_Json(long sHInterID)
         {
-            string sMsgSaveMessageID = string.Empty;
+            string sErrInfo = string.Empty;
             try
             {
-                if (webserver.DeleteBillList(sHInterID, ref sMsgSaveMessageID))
+                if (webserver.DeleteBillList(sHInterID, ref sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;

@@ -216,11 +216,11 @@ namespace WebAPI.Controllers
                     return objJsonResult;
                 }
             }
-            catch (Exception v)
+            catch (Exception ex)
             {
                 objJsonResult.code = "0";
                 objJsonResult.count = 0;
-                objJsonResult.Message = "扫码失败,此条码不存在！" + v.ToString();
+                objJsonResult.Message = "扫码失败,此条码不存在！" + ex.ToString();
                 objJsonResult.data = null;
                 return objJsonResult;
             }
