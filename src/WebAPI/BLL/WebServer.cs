@@ -2037,13 +2037,13 @@ namespace WebAPI.BLL
                             sErrMsg = "仓库没有选择！";
                             return false;
                         }
-                        DataSet bammu = SqlCN.RunProcReturn(" select HSPFlag from Gy_Warehouse where HItemID= " + HWhID.ToString(), "Gy_Warehouse");
-                        if (bammu == null || bammu.Tables[0].Rows.Count == 0)
+                        DataSet dsWarehouse = SqlCN.RunProcReturn(" select HSPFlag from Gy_Warehouse where HItemID= " + HWhID.ToString(), "Gy_Warehouse");
+                        if (dsWarehouse == null || dsWarehouse.Tables[0].Rows.Count == 0)
                         {
                             sErrMsg = "仓库内码错误！";
                             return false;
                         }
-                        if (HSPID == 0 && ClsPub.isBool(bammu.Tables[0].Rows[0]["HSPFlag"]) == true)
+                        if (HSPID == 0 && ClsPub.isBool(dsWarehouse.Tables[0].Rows[0]["HSPFlag"]) == true)
                         {
                             sErrMsg = "仓位没有选择！";
                             return false;
@@ -2425,13 +2425,13 @@ namespace WebAPI.BLL
                             sErrMsg = "仓库没有选择！";
                             return false;
                         }
-                        DataSet bammu = SqlCN.RunProcReturn(" select HSPFlag from Gy_Warehouse where HItemID= " + HWhID.ToString(), "Gy_Warehouse");
-                        if (bammu == null || bammu.Tables[0].Rows.Count == 0)
+                        DataSet dsWarehouse = SqlCN.RunProcReturn(" select HSPFlag from Gy_Warehouse where HItemID= " + HWhID.ToString(), "Gy_Warehouse");
+                        if (dsWarehouse == null || dsWarehouse.Tables[0].Rows.Count == 0)
                         {
                             sErrMsg = "仓库内码错误！";
                             return false;
                         }
-                        if (HSPID == 0 && ClsPub.isBool(bammu.Tables[0].Rows[0]["HSPFlag"]) == true)
+                        if (HSPID == 0 && ClsPub.isBool(dsWarehouse.Tables[0].Rows[0]["HSPFlag"]) == true)
                         {
                             sErrMsg = "仓位没有选择！";
                             return false;
@@ -2564,10 +2564,10 @@ namespace WebAPI.BLL
                 else
                 {
                     SQLHelper.ClsCN SqlCN = new ClsCN();
-                    DataSet vivi = SqlCN.RunProcReturn("exec h_p_WMS_CheckBarCodeOneScan " + oMain.HInterID + ",'" + SqlStr(oMain.HBarCode) + "','" + SqlStr(oMain.HBillType) + "',"
+                    DataSet dsOneScan = SqlCN.RunProcReturn("exec h_p_WMS_CheckBarCodeOneScan " + oMain.HInterID + ",'" + SqlStr(oMain.HBarCode) + "','" + SqlStr(oMain.HBillType) + "',"
                                                             + oMain.HWhID + "," + oMain.HStockPlaceID + "," + oMain.HSCWHID + "," + oMain.HOutStockPlaceID + ",'" + SqlStr(oMain.HMaker) + "'",
                                                             "h_p_WMS_CheckBarCodeOneScan");
-                    if (vivi != null && vivi.Tables[0].Rows.Count != 0 && ClsPub.isLong(vivi.Tables[0].Rows[0][0]) == 1)
+                    if (dsOneScan != null && dsOneScan.Tables[0].Rows.Count != 0 && ClsPub.isLong(dsOneScan.Tables[0].Rows[0][0]) == 1)
                     {
                         sErrMsg = "对不起，您扫描的条形码已被扫描过，不符合一次扫码系统参数的要求！";
                         return false;
