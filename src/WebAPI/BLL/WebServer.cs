@@ -95,8 +95,7 @@ namespace WebAPI.BLL
             try
             {               
                 SQLHelper.ClsCN SqlCN = new SQLHelper.ClsCN();
-                DataSet dt = SqlCN.RunProcReturn("select * from h_v_OBDAREX_ORGANIZATIONSList", "h_v_OBDAREX_ORGANIZATIONSList");
-                return dt;
+                return SqlCN.RunProcReturn("select * from h_v_OBDAREX_ORGANIZATIONSList", "h_v_OBDAREX_ORGANIZATIONSList");
             }
             catch (Exception)
             {
@@ -3854,9 +3853,7 @@ namespace WebAPI.BLL
         public DataSet GetXs_SeOutBackBillList(string sWhere)
         {
             
-            DataSet dd = null;
-
-            return dd;
+            return null;
         }
 
 
