@@ -89,9 +89,8 @@ CREATE TABLE KF_PonderationBillMain_Temp (
 );
 
 -- ===================================================================
--- Base data, barcodes, stock, scan-buffer procedures (issue: scan DAL)
+-- Base data, barcodes, stock, scan-buffer procedures
 -- ===================================================================
--- @@SECTION scan
 -- 组织（h_v_OBDAREX_ORGANIZATIONSList）
 CREATE TABLE Gy_Organization (
   HItemID BIGINT NOT NULL PRIMARY KEY,
@@ -439,9 +438,8 @@ END //
 DELIMITER ;
 
 -- ===================================================================
--- K3 source bills, source-bill list views, K3 stock-bill tables (issue: bill writers)
+-- K3 source bills, source-bill list views, K3 stock-bill tables
 -- ===================================================================
--- @@SECTION bills
 -- K3 出入库单（PDA 保存的单据落在这里；ClsXt_BaseBill.AddBill_K3 写入）
 -- FTranType：1外购入库 2产品入库 5委外入库 10其他入库 21销售出库 24领料 28委外出库 29其他出库 41调拨；FROB：1蓝字 -1红字（红字数量为负）
 CREATE TABLE ICStockBill (
@@ -641,7 +639,6 @@ CREATE VIEW h_v_WMS_SourceBillEntryList AS
 -- ===================================================================
 -- MES stations, process cards, routings; assembly
 -- ===================================================================
--- @@SECTION mes
 -- 生产汇报单（由 stubs/WebService1 的服务写入）
 CREATE TABLE Sc_ICMOReportBillMain (
   HInterID BIGINT NOT NULL PRIMARY KEY,
@@ -853,7 +850,6 @@ INSERT INTO Xt_BillNumber (HBillType, HBillName, HPrefix, HLength, HMaxID, HMaxN
  ('3727', '装配单', 'ZPD', 6, 37270000, 0),
  ('1103', '收料通知', 'SLTZ', 6, 11030000, 0),
  ('3790', '进站单', 'JZD', 6, 37900000, 2);
--- @@SECTION seed-scan
 -- 样例数据（README 列出）：
 --   组织 1 '100' 总公司；仓库 1 CK01 原料仓、2 CK02 成品仓（启用仓位：仓位 1 CK02-01、2 CK02-02）、3 CK03 半成品仓
 --   部门 1 BM01 生产部、2 BM02 仓储部、3 BM03 采购部、4 BM04 销售部；班组 1 BZ01 装配一组、2 BZ02 装配二组
@@ -900,8 +896,7 @@ INSERT INTO Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) VA
  ('SN0003', 2, '', 2, 1, 4),
  ('SN0101', 4, '', 2, 2, 1), ('SN0102', 4, '', 2, 2, 1), ('SN0103', 4, '', 2, 2, 1),
  ('PC0001', 3, 'B20240101', 1, 0, 500);
--- @@SECTION seed-bills
--- K3 源单样例（README 列出）：供应商/客户/部门/物料用 seed-scan 的内码
+-- K3 源单样例（README 列出）：供应商/客户/部门/物料用上面样例的内码
 --   采购订单 POORD000001（内码1001，供应商1，物料3×100、物料1×10）、POORD000002（1002，供应商2，物料2×20 已入库5）
 --   收料通知单 SLTZ000001（2001，外购12510，物料1×5、物料3×200）、SLTZ000002（2002，委外12511，供应商2，物料4×10）；退料通知单 TLTZ000001（2003，物料1×2）
 --   生产任务单 WORK000001（3001，生产部，物料4×50 已入库10）、WORK000002（3002，物料4×20）；委外订单 WWORD000001（3003，加工单位供应商2，物料2×30）
@@ -926,8 +921,6 @@ INSERT INTO SEOutStockEntry (FInterID, FEntryID, FItemID, FQty, FStockQty) VALUE
 INSERT INTO ICStockBill (FInterID, FBillNo, FTranType, FDate, FROB, FDeptID, FSupplyID, FBiller) VALUES
  (9001, 'CIN000001', 2, '2024-05-11', 1, 1, 0, 'admin'), (9002, 'XOUT000001', 21, '2024-05-11', 1, 4, 1, 'admin');
 INSERT INTO ICStockBillEntry (FInterID, FEntryID, FItemID, FQty, FDCStockID, FDCSPID, FNote) VALUES (9001, 1, 4, 5, 2, 2, ''), (9002, 1, 4, 2, 2, 2, '');
--- @@SECTION seed-purchase-sales
--- @@SECTION seed-product
 -- 样例：产品退库单编码 1245 CPTK；产品条码 CPSN0101、CPSN0102（CP001 各1，生产任务 WORK000002 内码3002 分录1，生产部，无库存：产品入库、生产汇报）；
 --   CPSN0201、CPSN0202（CP001 各1，产品入库单 CIN000001 内码9001 分录1，库存各1在仓库2仓位2：产品退库）
 INSERT INTO Xt_BillNumber (HBillType, HBillName, HPrefix, HLength, HMaxID, HMaxNo) VALUES ('1245', '产品退库', 'CPTK', 6, 12450000, 0);
@@ -938,20 +931,17 @@ INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HQty, Hin
  ('CPSN0201', '唯一条码', 4, 1, 1, 1, 1, 9001, 1, 'CIN000001', '1202', 'admin', now()),
  ('CPSN0202', '唯一条码', 4, 1, 1, 1, 1, 9001, 1, 'CIN000001', '1202', 'admin', now());
 INSERT INTO Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) VALUES ('CPSN0201', 4, '', 2, 2, 1), ('CPSN0202', 4, '', 2, 2, 1);
--- @@SECTION seed-material-entrust
 -- 样例：委外入库用唯一条码 WWSN0001、WWSN0002（物料2 控制板，数量1，无库存，源单委外订单 WWORD000001 源单类型1601 内码3003 分录1，加工单位供应商2）
---   生产领料/退料用 PBOM000001 + SN0001、PC0001；委外出库/退料用 PBOM000002 + PC0001；委外入库退用 SN0003（见 seed-scan、seed-bills）
+--   生产领料/退料用 PBOM000001 + SN0001、PC0001；委外出库/退料用 PBOM000002 + PC0001；委外入库退用 SN0003（见上面的样例）
 INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HQty, HinitQty, HSupID, HDeptID,
   HSourceInterID, HSourceEntryID, HSourceBillNo, HSourceBillType, HMaker, HMakeDate) VALUES
  ('WWSN0001', '唯一条码', 2, 2, 1, 1, 2, 3, 3003, 1, 'WWORD000001', '1601', 'admin', now()),
  ('WWSN0002', '唯一条码', 2, 2, 1, 1, 2, 3, 3003, 1, 'WWORD000001', '1601', 'admin', now());
--- @@SECTION seed-other-transfer
 -- 样例：唯一条码 QT0001（物料1，无库存：其他入库、其他出库退）；批次条码 DB0001（物料2，批号 B20240601，数量50，库存30在仓库2仓位2：其他出库、调拨）
 INSERT INTO Gy_BarCodeBill (HBarCode, HBarCodeType, HMaterID, HUnitID, HBatchNo, HQty, HinitQty, HMaker, HMakeDate) VALUES
  ('QT0001', '唯一条码', 1, 1, '', 1, 1, 'admin', now()),
  ('DB0001', '批次条码', 2, 2, 'B20240601', 50, 50, 'admin', now());
 INSERT INTO Kf_ICInventory (HBarCode, HMaterID, HBatchNo, HWHID, HSPID, HQty) VALUES ('DB0001', 2, 'B20240601', 2, 2, 30);
--- @@SECTION seed-mes
 -- 样例：工序 1 GX01 下料、2 GX02 装配、3 GX03 喷涂（委外）；工艺路线 GYLX0001（CP001）；
 --   流转卡 LZK0001（CP001，3 道工序 10/20/30）；进站单 JZD000001、委外进站单 JZD000002；出站单 CZD000001、委外出站单 CZD000002；
 --   装配：成品条码 CPSN0001（CP001，生产任务 WORK000001），配件条码 PJ0001（WL001）、PJ0002（WL002）

@@ -8,7 +8,7 @@ namespace WebAPI.Tests
 {
     /// <summary>
     /// 其他入库（1203）、其他入库退、其他出库（1206）、其他出库退（1249）、直接调拨（1207）：PDA 的流程走控制器路由
-    /// （样例条码见 schema.sql 的 seed-scan、seed-other-transfer）
+    /// （样例条码见 schema.sql 的 Seed 部分）
     /// </summary>
     public class OtherTransferTests
     {

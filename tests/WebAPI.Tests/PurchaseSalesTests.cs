@@ -8,7 +8,7 @@ namespace WebAPI.Tests
 {
     /// <summary>
     /// 外购入库、外购退料、销售出库、销售退货：PDA 流程（取单号 → 推入源单 → 扫码 → 明细、未保存单据 → 删除 → 保存）
-    /// （源单、条码样例见 schema.sql 的 seed-scan、seed-bills）
+    /// （源单、条码样例见 schema.sql 的 Seed 部分）
     /// </summary>
     public class PurchaseSalesTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// 扫描暂存表的规则，经 WebServer 的扫描（样例条码见 schema.sql 的 seed-scan）
+    /// 扫描暂存表的规则，经 WebServer 的扫描（样例条码见 schema.sql 的 Seed 部分）
     /// </summary>
     public class ScanBufferTests
     {
