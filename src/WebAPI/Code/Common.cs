@@ -25,10 +25,7 @@ public class Common
         try
         {
             string Json = JsonConvert.SerializeObject(dt, new JsonConverter[] { new Newtonsoft.Json.Converters.DataTableConverter() });
-            string ss = "";
-
-            ss = "{\"Rows\":" + Json + ",\"Total\":\"" + dt.Rows.Count.ToString() + "\"}";
-            return ss;
+            return "{\"Rows\":" + Json + ",\"Total\":\"" + dt.Rows.Count.ToString() + "\"}";
         }
         catch (Exception)
         {
@@ -40,9 +37,7 @@ public class Common
         try
         {
             string Json = JsonConvert.SerializeObject(dt, new JsonConverter[] { new Newtonsoft.Json.Converters.DataTableConverter() });
-            string ss = "";
-            ss = "{\"Rows\":" + Json + ",\"Total\":\"" + HRows.ToString() + "\"}";
-            return ss;
+            return "{\"Rows\":" + Json + ",\"Total\":\"" + HRows.ToString() + "\"}";
         }
         catch (Exception)
         {
