@@ -11,260 +11,260 @@ namespace WebAPI.WebS {
         /// <remarks/>
         public event HelloWorldCompletedEventHandler HelloWorldCompleted {
             add {
-                this.li = ((HelloWorldCompletedEventHandler)(System.Delegate.Combine(this.li, value)));
+                this.HelloWorldCompletedEvent = ((HelloWorldCompletedEventHandler)(System.Delegate.Combine(this.HelloWorldCompletedEvent, value)));
             }
             remove {
-                this.li = ((HelloWorldCompletedEventHandler)(System.Delegate.Remove(this.li, value)));
+                this.HelloWorldCompletedEvent = ((HelloWorldCompletedEventHandler)(System.Delegate.Remove(this.HelloWorldCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetMaterialListCompletedEventHandler GetMaterialListCompleted {
             add {
-                this.lj = ((GetMaterialListCompletedEventHandler)(System.Delegate.Combine(this.lj, value)));
+                this.GetMaterialListCompletedEvent = ((GetMaterialListCompletedEventHandler)(System.Delegate.Combine(this.GetMaterialListCompletedEvent, value)));
             }
             remove {
-                this.lj = ((GetMaterialListCompletedEventHandler)(System.Delegate.Remove(this.lj, value)));
+                this.GetMaterialListCompletedEvent = ((GetMaterialListCompletedEventHandler)(System.Delegate.Remove(this.GetMaterialListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProcessListCompletedEventHandler GetProcessListCompleted {
             add {
-                this.lk = ((GetProcessListCompletedEventHandler)(System.Delegate.Combine(this.lk, value)));
+                this.GetProcessListCompletedEvent = ((GetProcessListCompletedEventHandler)(System.Delegate.Combine(this.GetProcessListCompletedEvent, value)));
             }
             remove {
-                this.lk = ((GetProcessListCompletedEventHandler)(System.Delegate.Remove(this.lk, value)));
+                this.GetProcessListCompletedEvent = ((GetProcessListCompletedEventHandler)(System.Delegate.Remove(this.GetProcessListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProcessList2CompletedEventHandler GetProcessList2Completed {
             add {
-                this.ll = ((GetProcessList2CompletedEventHandler)(System.Delegate.Combine(this.ll, value)));
+                this.GetProcessList2CompletedEvent = ((GetProcessList2CompletedEventHandler)(System.Delegate.Combine(this.GetProcessList2CompletedEvent, value)));
             }
             remove {
-                this.ll = ((GetProcessList2CompletedEventHandler)(System.Delegate.Remove(this.ll, value)));
+                this.GetProcessList2CompletedEvent = ((GetProcessList2CompletedEventHandler)(System.Delegate.Remove(this.GetProcessList2CompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetWarehouseListCompletedEventHandler GetWarehouseListCompleted {
             add {
-                this.lm = ((GetWarehouseListCompletedEventHandler)(System.Delegate.Combine(this.lm, value)));
+                this.GetWarehouseListCompletedEvent = ((GetWarehouseListCompletedEventHandler)(System.Delegate.Combine(this.GetWarehouseListCompletedEvent, value)));
             }
             remove {
-                this.lm = ((GetWarehouseListCompletedEventHandler)(System.Delegate.Remove(this.lm, value)));
+                this.GetWarehouseListCompletedEvent = ((GetWarehouseListCompletedEventHandler)(System.Delegate.Remove(this.GetWarehouseListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSupplierListCompletedEventHandler GetSupplierListCompleted {
             add {
-                this.ln = ((GetSupplierListCompletedEventHandler)(System.Delegate.Combine(this.ln, value)));
+                this.GetSupplierListCompletedEvent = ((GetSupplierListCompletedEventHandler)(System.Delegate.Combine(this.GetSupplierListCompletedEvent, value)));
             }
             remove {
-                this.ln = ((GetSupplierListCompletedEventHandler)(System.Delegate.Remove(this.ln, value)));
+                this.GetSupplierListCompletedEvent = ((GetSupplierListCompletedEventHandler)(System.Delegate.Remove(this.GetSupplierListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetCustomerListCompletedEventHandler GetCustomerListCompleted {
             add {
-                this.lo = ((GetCustomerListCompletedEventHandler)(System.Delegate.Combine(this.lo, value)));
+                this.GetCustomerListCompletedEvent = ((GetCustomerListCompletedEventHandler)(System.Delegate.Combine(this.GetCustomerListCompletedEvent, value)));
             }
             remove {
-                this.lo = ((GetCustomerListCompletedEventHandler)(System.Delegate.Remove(this.lo, value)));
+                this.GetCustomerListCompletedEvent = ((GetCustomerListCompletedEventHandler)(System.Delegate.Remove(this.GetCustomerListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetDepartmentListCompletedEventHandler GetDepartmentListCompleted {
             add {
-                this.lp = ((GetDepartmentListCompletedEventHandler)(System.Delegate.Combine(this.lp, value)));
+                this.GetDepartmentListCompletedEvent = ((GetDepartmentListCompletedEventHandler)(System.Delegate.Combine(this.GetDepartmentListCompletedEvent, value)));
             }
             remove {
-                this.lp = ((GetDepartmentListCompletedEventHandler)(System.Delegate.Remove(this.lp, value)));
+                this.GetDepartmentListCompletedEvent = ((GetDepartmentListCompletedEventHandler)(System.Delegate.Remove(this.GetDepartmentListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetEmployeeListCompletedEventHandler GetEmployeeListCompleted {
             add {
-                this.lq = ((GetEmployeeListCompletedEventHandler)(System.Delegate.Combine(this.lq, value)));
+                this.GetEmployeeListCompletedEvent = ((GetEmployeeListCompletedEventHandler)(System.Delegate.Combine(this.GetEmployeeListCompletedEvent, value)));
             }
             remove {
-                this.lq = ((GetEmployeeListCompletedEventHandler)(System.Delegate.Remove(this.lq, value)));
+                this.GetEmployeeListCompletedEvent = ((GetEmployeeListCompletedEventHandler)(System.Delegate.Remove(this.GetEmployeeListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetStockPlaceListCompletedEventHandler GetStockPlaceListCompleted {
             add {
-                this.lr = ((GetStockPlaceListCompletedEventHandler)(System.Delegate.Combine(this.lr, value)));
+                this.GetStockPlaceListCompletedEvent = ((GetStockPlaceListCompletedEventHandler)(System.Delegate.Combine(this.GetStockPlaceListCompletedEvent, value)));
             }
             remove {
-                this.lr = ((GetStockPlaceListCompletedEventHandler)(System.Delegate.Remove(this.lr, value)));
+                this.GetStockPlaceListCompletedEvent = ((GetStockPlaceListCompletedEventHandler)(System.Delegate.Remove(this.GetStockPlaceListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetItem30JiTaiListCompletedEventHandler GetItem30JiTaiListCompleted {
             add {
-                this.ls = ((GetItem30JiTaiListCompletedEventHandler)(System.Delegate.Combine(this.ls, value)));
+                this.GetItem30JiTaiListCompletedEvent = ((GetItem30JiTaiListCompletedEventHandler)(System.Delegate.Combine(this.GetItem30JiTaiListCompletedEvent, value)));
             }
             remove {
-                this.ls = ((GetItem30JiTaiListCompletedEventHandler)(System.Delegate.Remove(this.ls, value)));
+                this.GetItem30JiTaiListCompletedEvent = ((GetItem30JiTaiListCompletedEventHandler)(System.Delegate.Remove(this.GetItem30JiTaiListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetBadReasonListCompletedEventHandler GetBadReasonListCompleted {
             add {
-                this.lt = ((GetBadReasonListCompletedEventHandler)(System.Delegate.Combine(this.lt, value)));
+                this.GetBadReasonListCompletedEvent = ((GetBadReasonListCompletedEventHandler)(System.Delegate.Combine(this.GetBadReasonListCompletedEvent, value)));
             }
             remove {
-                this.lt = ((GetBadReasonListCompletedEventHandler)(System.Delegate.Remove(this.lt, value)));
+                this.GetBadReasonListCompletedEvent = ((GetBadReasonListCompletedEventHandler)(System.Delegate.Remove(this.GetBadReasonListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSourceListCompletedEventHandler GetSourceListCompleted {
             add {
-                this.lu = ((GetSourceListCompletedEventHandler)(System.Delegate.Combine(this.lu, value)));
+                this.GetSourceListCompletedEvent = ((GetSourceListCompletedEventHandler)(System.Delegate.Combine(this.GetSourceListCompletedEvent, value)));
             }
             remove {
-                this.lu = ((GetSourceListCompletedEventHandler)(System.Delegate.Remove(this.lu, value)));
+                this.GetSourceListCompletedEvent = ((GetSourceListCompletedEventHandler)(System.Delegate.Remove(this.GetSourceListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSourceInfoByNumberCompletedEventHandler GetSourceInfoByNumberCompleted {
             add {
-                this.lv = ((GetSourceInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.lv, value)));
+                this.GetSourceInfoByNumberCompletedEvent = ((GetSourceInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetSourceInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.lv = ((GetSourceInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.lv, value)));
+                this.GetSourceInfoByNumberCompletedEvent = ((GetSourceInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetSourceInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSourceInfoByNameCompletedEventHandler GetSourceInfoByNameCompleted {
             add {
-                this.lw = ((GetSourceInfoByNameCompletedEventHandler)(System.Delegate.Combine(this.lw, value)));
+                this.GetSourceInfoByNameCompletedEvent = ((GetSourceInfoByNameCompletedEventHandler)(System.Delegate.Combine(this.GetSourceInfoByNameCompletedEvent, value)));
             }
             remove {
-                this.lw = ((GetSourceInfoByNameCompletedEventHandler)(System.Delegate.Remove(this.lw, value)));
+                this.GetSourceInfoByNameCompletedEvent = ((GetSourceInfoByNameCompletedEventHandler)(System.Delegate.Remove(this.GetSourceInfoByNameCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSourceInfoByIDCompletedEventHandler GetSourceInfoByIDCompleted {
             add {
-                this.lx = ((GetSourceInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.lx, value)));
+                this.GetSourceInfoByIDCompletedEvent = ((GetSourceInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.GetSourceInfoByIDCompletedEvent, value)));
             }
             remove {
-                this.lx = ((GetSourceInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.lx, value)));
+                this.GetSourceInfoByIDCompletedEvent = ((GetSourceInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.GetSourceInfoByIDCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetGroupListCompletedEventHandler GetGroupListCompleted {
             add {
-                this.ly = ((GetGroupListCompletedEventHandler)(System.Delegate.Combine(this.ly, value)));
+                this.GetGroupListCompletedEvent = ((GetGroupListCompletedEventHandler)(System.Delegate.Combine(this.GetGroupListCompletedEvent, value)));
             }
             remove {
-                this.ly = ((GetGroupListCompletedEventHandler)(System.Delegate.Remove(this.ly, value)));
+                this.GetGroupListCompletedEvent = ((GetGroupListCompletedEventHandler)(System.Delegate.Remove(this.GetGroupListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetEmpInfoByNumberCompletedEventHandler GetEmpInfoByNumberCompleted {
             add {
-                this.lz = ((GetEmpInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.lz, value)));
+                this.GetEmpInfoByNumberCompletedEvent = ((GetEmpInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetEmpInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.lz = ((GetEmpInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.lz, value)));
+                this.GetEmpInfoByNumberCompletedEvent = ((GetEmpInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetEmpInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetEmpInfoByIDCompletedEventHandler GetEmpInfoByIDCompleted {
             add {
-                this.ma = ((GetEmpInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.ma, value)));
+                this.GetEmpInfoByIDCompletedEvent = ((GetEmpInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.GetEmpInfoByIDCompletedEvent, value)));
             }
             remove {
-                this.ma = ((GetEmpInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.ma, value)));
+                this.GetEmpInfoByIDCompletedEvent = ((GetEmpInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.GetEmpInfoByIDCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSupInfoByNumberCompletedEventHandler GetSupInfoByNumberCompleted {
             add {
-                this.mb = ((GetSupInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.mb, value)));
+                this.GetSupInfoByNumberCompletedEvent = ((GetSupInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetSupInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.mb = ((GetSupInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.mb, value)));
+                this.GetSupInfoByNumberCompletedEvent = ((GetSupInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetSupInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetCusInfoByNumberCompletedEventHandler GetCusInfoByNumberCompleted {
             add {
-                this.mc = ((GetCusInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.mc, value)));
+                this.GetCusInfoByNumberCompletedEvent = ((GetCusInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetCusInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.mc = ((GetCusInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.mc, value)));
+                this.GetCusInfoByNumberCompletedEvent = ((GetCusInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetCusInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSPInfoByNumberCompletedEventHandler GetSPInfoByNumberCompleted {
             add {
-                this.md = ((GetSPInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.md, value)));
+                this.GetSPInfoByNumberCompletedEvent = ((GetSPInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetSPInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.md = ((GetSPInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.md, value)));
+                this.GetSPInfoByNumberCompletedEvent = ((GetSPInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetSPInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSPInfoByNumber_WhCompletedEventHandler GetSPInfoByNumber_WhCompleted {
             add {
-                this.me = ((GetSPInfoByNumber_WhCompletedEventHandler)(System.Delegate.Combine(this.me, value)));
+                this.GetSPInfoByNumber_WhCompletedEvent = ((GetSPInfoByNumber_WhCompletedEventHandler)(System.Delegate.Combine(this.GetSPInfoByNumber_WhCompletedEvent, value)));
             }
             remove {
-                this.me = ((GetSPInfoByNumber_WhCompletedEventHandler)(System.Delegate.Remove(this.me, value)));
+                this.GetSPInfoByNumber_WhCompletedEvent = ((GetSPInfoByNumber_WhCompletedEventHandler)(System.Delegate.Remove(this.GetSPInfoByNumber_WhCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetGroupInfoByIDCompletedEventHandler GetGroupInfoByIDCompleted {
             add {
-                this.mf = ((GetGroupInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.mf, value)));
+                this.GetGroupInfoByIDCompletedEvent = ((GetGroupInfoByIDCompletedEventHandler)(System.Delegate.Combine(this.GetGroupInfoByIDCompletedEvent, value)));
             }
             remove {
-                this.mf = ((GetGroupInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.mf, value)));
+                this.GetGroupInfoByIDCompletedEvent = ((GetGroupInfoByIDCompletedEventHandler)(System.Delegate.Remove(this.GetGroupInfoByIDCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetGroupInfoByNumberCompletedEventHandler GetGroupInfoByNumberCompleted {
             add {
-                this.mg = ((GetGroupInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.mg, value)));
+                this.GetGroupInfoByNumberCompletedEvent = ((GetGroupInfoByNumberCompletedEventHandler)(System.Delegate.Combine(this.GetGroupInfoByNumberCompletedEvent, value)));
             }
             remove {
-                this.mg = ((GetGroupInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.mg, value)));
+                this.GetGroupInfoByNumberCompletedEvent = ((GetGroupInfoByNumberCompletedEventHandler)(System.Delegate.Remove(this.GetGroupInfoByNumberCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetGroupInfoByNameCompletedEventHandler GetGroupInfoByNameCompleted {
             add {
-                this.mh = ((GetGroupInfoByNameCompletedEventHandler)(System.Delegate.Combine(this.mh, value)));
+                this.GetGroupInfoByNameCompletedEvent = ((GetGroupInfoByNameCompletedEventHandler)(System.Delegate.Combine(this.GetGroupInfoByNameCompletedEvent, value)));
             }
             remove {
-                this.mh = ((GetGroupInfoByNameCompletedEventHandler)(System.Delegate.Remove(this.mh, value)));
+                this.GetGroupInfoByNameCompletedEvent = ((GetGroupInfoByNameCompletedEventHandler)(System.Delegate.Remove(this.GetGroupInfoByNameCompletedEvent, value)));
             }
         }
     }

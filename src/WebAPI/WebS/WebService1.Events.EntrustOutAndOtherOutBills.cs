@@ -12,98 +12,98 @@ namespace WebAPI.WebS {
         
         
         public event set_SaveEntrustOutBackBillCompletedEventHandler set_SaveEntrustOutBackBillCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { set_SaveEntrustOutBackBillCompletedEvent += value; }
+            remove { set_SaveEntrustOutBackBillCompletedEvent -= value; }
         }
         
         public event set_SaveEntrustOutBackBill_NewCompletedEventHandler set_SaveEntrustOutBackBill_NewCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { set_SaveEntrustOutBackBill_NewCompletedEvent += value; }
+            remove { set_SaveEntrustOutBackBill_NewCompletedEvent -= value; }
         }
         
         public event set_SaveEntrustOutBillCompletedEventHandler set_SaveEntrustOutBillCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { set_SaveEntrustOutBillCompletedEvent += value; }
+            remove { set_SaveEntrustOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckAddEntrustOutBillCompletedEventHandler set_CheckAddEntrustOutBillCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { set_CheckAddEntrustOutBillCompletedEvent += value; }
+            remove { set_CheckAddEntrustOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckEntrustOutBillCompletedEventHandler set_CheckEntrustOutBillCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { set_CheckEntrustOutBillCompletedEvent += value; }
+            remove { set_CheckEntrustOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckEntrustOutBill_RowCompletedEventHandler set_CheckEntrustOutBill_RowCompleted {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { set_CheckEntrustOutBill_RowCompletedEvent += value; }
+            remove { set_CheckEntrustOutBill_RowCompletedEvent -= value; }
         }
         
         public event set_AuditEntrustOutBillCompletedEventHandler set_AuditEntrustOutBillCompleted {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { set_AuditEntrustOutBillCompletedEvent += value; }
+            remove { set_AuditEntrustOutBillCompletedEvent -= value; }
         }
         
         public event GetKf_EntrustOutBill_K3_SourceCompletedEventHandler GetKf_EntrustOutBill_K3_SourceCompleted {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { GetKf_EntrustOutBill_K3_SourceCompletedEvent += value; }
+            remove { GetKf_EntrustOutBill_K3_SourceCompletedEvent -= value; }
         }
         
         public event set_SaveEntrustOutBill_NewCompletedEventHandler set_SaveEntrustOutBill_NewCompleted {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { set_SaveEntrustOutBill_NewCompletedEvent += value; }
+            remove { set_SaveEntrustOutBill_NewCompletedEvent -= value; }
         }
         
         public event set_SaveEntrustOutBill_OBDAREXCompletedEventHandler set_SaveEntrustOutBill_OBDAREXCompleted {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { set_SaveEntrustOutBill_OBDAREXCompletedEvent += value; }
+            remove { set_SaveEntrustOutBill_OBDAREXCompletedEvent -= value; }
         }
         
         public event set_SaveOtherOutBackBillCompletedEventHandler set_SaveOtherOutBackBillCompleted {
-            add { du += value; }
-            remove { du -= value; }
+            add { set_SaveOtherOutBackBillCompletedEvent += value; }
+            remove { set_SaveOtherOutBackBillCompletedEvent -= value; }
         }
         
         public event set_SaveOtherOutBackBill_NewCompletedEventHandler set_SaveOtherOutBackBill_NewCompleted {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { set_SaveOtherOutBackBill_NewCompletedEvent += value; }
+            remove { set_SaveOtherOutBackBill_NewCompletedEvent -= value; }
         }
         
         public event set_SaveOtherOutBillCompletedEventHandler set_SaveOtherOutBillCompleted {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { set_SaveOtherOutBillCompletedEvent += value; }
+            remove { set_SaveOtherOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckAddOtherOutBillCompletedEventHandler set_CheckAddOtherOutBillCompleted {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { set_CheckAddOtherOutBillCompletedEvent += value; }
+            remove { set_CheckAddOtherOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckOtherOutBillCompletedEventHandler set_CheckOtherOutBillCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { set_CheckOtherOutBillCompletedEvent += value; }
+            remove { set_CheckOtherOutBillCompletedEvent -= value; }
         }
         
         public event set_CheckOtherOutBill_RowCompletedEventHandler set_CheckOtherOutBill_RowCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { set_CheckOtherOutBill_RowCompletedEvent += value; }
+            remove { set_CheckOtherOutBill_RowCompletedEvent -= value; }
         }
         
         public event set_AuditOtherOutBillCompletedEventHandler set_AuditOtherOutBillCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { set_AuditOtherOutBillCompletedEvent += value; }
+            remove { set_AuditOtherOutBillCompletedEvent -= value; }
         }
         
         public event get_StockOutStyleCompletedEventHandler get_StockOutStyleCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { get_StockOutStyleCompletedEvent += value; }
+            remove { get_StockOutStyleCompletedEvent -= value; }
         }
         
         public event set_SaveOtherOutBill_NewCompletedEventHandler set_SaveOtherOutBill_NewCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { set_SaveOtherOutBill_NewCompletedEvent += value; }
+            remove { set_SaveOtherOutBill_NewCompletedEvent -= value; }
         }
     }
 }

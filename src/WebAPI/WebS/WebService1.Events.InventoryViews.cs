@@ -6,28 +6,28 @@ namespace WebAPI.WebS {
     public partial class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event get_ServerCon2CompletedEventHandler get_ServerCon2Completed {
-            add { this.cg += value; }
-            remove { this.cg -= value; }
+            add { this.get_ServerCon2CompletedEvent += value; }
+            remove { this.get_ServerCon2CompletedEvent -= value; }
         }
 
         public event GetWorkProcInfoBoardCompletedEventHandler GetWorkProcInfoBoardCompleted {
-            add { this.ch += value; }
-            remove { this.ch -= value; }
+            add { this.GetWorkProcInfoBoardCompletedEvent += value; }
+            remove { this.GetWorkProcInfoBoardCompletedEvent -= value; }
         }
 
         public event GetICInventoryByBarCode_ViewCompletedEventHandler GetICInventoryByBarCode_ViewCompleted {
-            add { this.ci += value; }
-            remove { this.ci -= value; }
+            add { this.GetICInventoryByBarCode_ViewCompletedEvent += value; }
+            remove { this.GetICInventoryByBarCode_ViewCompletedEvent -= value; }
         }
 
         public event GetMaterByBarCode_ViewCompletedEventHandler GetMaterByBarCode_ViewCompleted {
-            add { this.cj += value; }
-            remove { this.cj -= value; }
+            add { this.GetMaterByBarCode_ViewCompletedEvent += value; }
+            remove { this.GetMaterByBarCode_ViewCompletedEvent -= value; }
         }
 
         public event GetICInventoryByBarCodeSP_ViewCompletedEventHandler GetICInventoryByBarCodeSP_ViewCompleted {
-            add { this.ck += value; }
-            remove { this.ck -= value; }
+            add { this.GetICInventoryByBarCodeSP_ViewCompletedEvent += value; }
+            remove { this.GetICInventoryByBarCodeSP_ViewCompletedEvent -= value; }
         }
 
 

@@ -13,163 +13,163 @@ namespace WebAPI.WebS {
         
         public event set_SaveMoveStockStepOutBill_NewCompletedEventHandler set_SaveMoveStockStepOutBill_NewCompleted {
             add {
-                this.gz += value;
+                this.set_SaveMoveStockStepOutBill_NewCompletedEvent += value;
             }
             remove {
-                this.gz -= value;
+                this.set_SaveMoveStockStepOutBill_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveMoveStockStepOutBill_OBDAREX_NewCompletedEventHandler set_SaveMoveStockStepOutBill_OBDAREX_NewCompleted {
             add {
-                this.ha += value;
+                this.set_SaveMoveStockStepOutBill_OBDAREX_NewCompletedEvent += value;
             }
             remove {
-                this.ha -= value;
+                this.set_SaveMoveStockStepOutBill_OBDAREX_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveMoveStockStepInBill_NewCompletedEventHandler set_SaveMoveStockStepInBill_NewCompleted {
             add {
-                this.hb += value;
+                this.set_SaveMoveStockStepInBill_NewCompletedEvent += value;
             }
             remove {
-                this.hb -= value;
+                this.set_SaveMoveStockStepInBill_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveMoveStockStepInBill_OBDAREX_NewCompletedEventHandler set_SaveMoveStockStepInBill_OBDAREX_NewCompleted {
             add {
-                this.hc += value;
+                this.set_SaveMoveStockStepInBill_OBDAREX_NewCompletedEvent += value;
             }
             remove {
-                this.hc -= value;
+                this.set_SaveMoveStockStepInBill_OBDAREX_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveCheckStockBillCompletedEventHandler set_SaveCheckStockBillCompleted {
             add {
-                this.hd += value;
+                this.set_SaveCheckStockBillCompletedEvent += value;
             }
             remove {
-                this.hd -= value;
+                this.set_SaveCheckStockBillCompletedEvent -= value;
             }
         }
         
         public event set_SaveCheckStockBill_WMSCompletedEventHandler set_SaveCheckStockBill_WMSCompleted {
             add {
-                this.he += value;
+                this.set_SaveCheckStockBill_WMSCompletedEvent += value;
             }
             remove {
-                this.he -= value;
+                this.set_SaveCheckStockBill_WMSCompletedEvent -= value;
             }
         }
         
         public event Get_IsCheckStock_ICInventoryCompletedEventHandler Get_IsCheckStock_ICInventoryCompleted {
             add {
-                this.hf += value;
+                this.Get_IsCheckStock_ICInventoryCompletedEvent += value;
             }
             remove {
-                this.hf -= value;
+                this.Get_IsCheckStock_ICInventoryCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBackBillCompletedEventHandler set_SaveSellOutBackBillCompleted {
             add {
-                this.hg += value;
+                this.set_SaveSellOutBackBillCompletedEvent += value;
             }
             remove {
-                this.hg -= value;
+                this.set_SaveSellOutBackBillCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBackBill_NewCompletedEventHandler set_SaveSellOutBackBill_NewCompleted {
             add {
-                this.hh += value;
+                this.set_SaveSellOutBackBill_NewCompletedEvent += value;
             }
             remove {
-                this.hh -= value;
+                this.set_SaveSellOutBackBill_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBackBill_OBDAREXCompletedEventHandler set_SaveSellOutBackBill_OBDAREXCompleted {
             add {
-                this.hi += value;
+                this.set_SaveSellOutBackBill_OBDAREXCompletedEvent += value;
             }
             remove {
-                this.hi -= value;
+                this.set_SaveSellOutBackBill_OBDAREXCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBillCompletedEventHandler set_SaveSellOutBillCompleted {
             add {
-                this.hj += value;
+                this.set_SaveSellOutBillCompletedEvent += value;
             }
             remove {
-                this.hj -= value;
+                this.set_SaveSellOutBillCompletedEvent -= value;
             }
         }
         
         public event set_AuditSellOutBillCompletedEventHandler set_AuditSellOutBillCompleted {
             add {
-                this.hk += value;
+                this.set_AuditSellOutBillCompletedEvent += value;
             }
             remove {
-                this.hk -= value;
+                this.set_AuditSellOutBillCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBill_NewCompletedEventHandler set_SaveSellOutBill_NewCompleted {
             add {
-                this.hl += value;
+                this.set_SaveSellOutBill_NewCompletedEvent += value;
             }
             remove {
-                this.hl -= value;
+                this.set_SaveSellOutBill_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBill_OBDAREX_NewCompletedEventHandler set_SaveSellOutBill_OBDAREX_NewCompleted {
             add {
-                this.hm += value;
+                this.set_SaveSellOutBill_OBDAREX_NewCompletedEvent += value;
             }
             remove {
-                this.hm -= value;
+                this.set_SaveSellOutBill_OBDAREX_NewCompletedEvent -= value;
             }
         }
         
         public event set_SaveSellOutBill_OBDAREXCompletedEventHandler set_SaveSellOutBill_OBDAREXCompleted {
             add {
-                this.hn += value;
+                this.set_SaveSellOutBill_OBDAREXCompletedEvent += value;
             }
             remove {
-                this.hn -= value;
+                this.set_SaveSellOutBill_OBDAREXCompletedEvent -= value;
             }
         }
         
         public event set_SaveStationInBillCompletedEventHandler set_SaveStationInBillCompleted {
             add {
-                this.ho += value;
+                this.set_SaveStationInBillCompletedEvent += value;
             }
             remove {
-                this.ho -= value;
+                this.set_SaveStationInBillCompletedEvent -= value;
             }
         }
         
         public event set_SaveMESBeginWorkBillCompletedEventHandler set_SaveMESBeginWorkBillCompleted {
             add {
-                this.hp += value;
+                this.set_SaveMESBeginWorkBillCompletedEvent += value;
             }
             remove {
-                this.hp -= value;
+                this.set_SaveMESBeginWorkBillCompletedEvent -= value;
             }
         }
         
         public event set_SaveStdWorkQtyBillCompletedEventHandler set_SaveStdWorkQtyBillCompleted {
             add {
-                this.hq += value;
+                this.set_SaveStdWorkQtyBillCompletedEvent += value;
             }
             remove {
-                this.hq -= value;
+                this.set_SaveStdWorkQtyBillCompletedEvent -= value;
             }
         }
     }

@@ -12,100 +12,100 @@ namespace WebAPI.WebS
         /// <remarks/>
         public event GetEmpInfoByID_OBDAREXCompletedEventHandler GetEmpInfoByID_OBDAREXCompleted {
             add {
-                this.nh = ((GetEmpInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nh, value)));
+                this.GetEmpInfoByID_OBDAREXCompletedEvent = ((GetEmpInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetEmpInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nh = ((GetEmpInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nh, value)));
+                this.GetEmpInfoByID_OBDAREXCompletedEvent = ((GetEmpInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetEmpInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSupInfoByNumber_OBDAREXCompletedEventHandler GetSupInfoByNumber_OBDAREXCompleted {
             add {
-                this.ni = ((GetSupInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.ni, value)));
+                this.GetSupInfoByNumber_OBDAREXCompletedEvent = ((GetSupInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSupInfoByNumber_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.ni = ((GetSupInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.ni, value)));
+                this.GetSupInfoByNumber_OBDAREXCompletedEvent = ((GetSupInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSupInfoByNumber_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetCusInfoByNumber_OBDAREXCompletedEventHandler GetCusInfoByNumber_OBDAREXCompleted {
             add {
-                this.nj = ((GetCusInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nj, value)));
+                this.GetCusInfoByNumber_OBDAREXCompletedEvent = ((GetCusInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetCusInfoByNumber_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nj = ((GetCusInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nj, value)));
+                this.GetCusInfoByNumber_OBDAREXCompletedEvent = ((GetCusInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetCusInfoByNumber_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetSPInfoByNumber_OBDAREXCompletedEventHandler GetSPInfoByNumber_OBDAREXCompleted {
             add {
-                this.nk = ((GetSPInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nk, value)));
+                this.GetSPInfoByNumber_OBDAREXCompletedEvent = ((GetSPInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSPInfoByNumber_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nk = ((GetSPInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nk, value)));
+                this.GetSPInfoByNumber_OBDAREXCompletedEvent = ((GetSPInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSPInfoByNumber_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler GetSPInfoByNumber_Wh_OBDAREXCompleted {
             add {
-                this.nl = ((GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nl, value)));
+                this.GetSPInfoByNumber_Wh_OBDAREXCompletedEvent = ((GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSPInfoByNumber_Wh_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nl = ((GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nl, value)));
+                this.GetSPInfoByNumber_Wh_OBDAREXCompletedEvent = ((GetSPInfoByNumber_Wh_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSPInfoByNumber_Wh_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetSupInfoByID_OBDAREXCompletedEventHandler GetSupInfoByID_OBDAREXCompleted {
             add {
-                this.nm = ((GetSupInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nm, value)));
+                this.GetSupInfoByID_OBDAREXCompletedEvent = ((GetSupInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSupInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nm = ((GetSupInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nm, value)));
+                this.GetSupInfoByID_OBDAREXCompletedEvent = ((GetSupInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSupInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetWhInfoByID_OBDAREXCompletedEventHandler GetWhInfoByID_OBDAREXCompleted {
             add {
-                this.nn = ((GetWhInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nn, value)));
+                this.GetWhInfoByID_OBDAREXCompletedEvent = ((GetWhInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetWhInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nn = ((GetWhInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nn, value)));
+                this.GetWhInfoByID_OBDAREXCompletedEvent = ((GetWhInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetWhInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetTxtNameIDBySPID_OBDAREXCompletedEventHandler GetTxtNameIDBySPID_OBDAREXCompleted {
             add {
-                this.no = ((GetTxtNameIDBySPID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.no, value)));
+                this.GetTxtNameIDBySPID_OBDAREXCompletedEvent = ((GetTxtNameIDBySPID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetTxtNameIDBySPID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.no = ((GetTxtNameIDBySPID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.no, value)));
+                this.GetTxtNameIDBySPID_OBDAREXCompletedEvent = ((GetTxtNameIDBySPID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetTxtNameIDBySPID_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetWhInfoByNumber_OBDAREXCompletedEventHandler GetWhInfoByNumber_OBDAREXCompleted {
             add {
-                this.np = ((GetWhInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.np, value)));
+                this.GetWhInfoByNumber_OBDAREXCompletedEvent = ((GetWhInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetWhInfoByNumber_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.np = ((GetWhInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.np, value)));
+                this.GetWhInfoByNumber_OBDAREXCompletedEvent = ((GetWhInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetWhInfoByNumber_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetCusInfoByID_OBDAREXCompletedEventHandler GetCusInfoByID_OBDAREXCompleted {
             add {
-                this.nq = ((GetCusInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nq, value)));
+                this.GetCusInfoByID_OBDAREXCompletedEvent = ((GetCusInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetCusInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nq = ((GetCusInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nq, value)));
+                this.GetCusInfoByID_OBDAREXCompletedEvent = ((GetCusInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetCusInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
 
@@ -113,20 +113,20 @@ namespace WebAPI.WebS
         /// <remarks/>
         public event GetDeptInfoByID_OBDAREXCompletedEventHandler GetDeptInfoByID_OBDAREXCompleted {
             add {
-                this.nr = ((GetDeptInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nr, value)));
+                this.GetDeptInfoByID_OBDAREXCompletedEvent = ((GetDeptInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetDeptInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.nr = ((GetDeptInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nr, value)));
+                this.GetDeptInfoByID_OBDAREXCompletedEvent = ((GetDeptInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetDeptInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetDeptInfoByNumber_OBDAREXCompletedEventHandler GetDeptInfoByNumber_OBDAREXCompleted {
             add {
-                this.ns = ((GetDeptInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.ns, value)));
+                this.GetDeptInfoByNumber_OBDAREXCompletedEvent = ((GetDeptInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetDeptInfoByNumber_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.ns = ((GetDeptInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.ns, value)));
+                this.GetDeptInfoByNumber_OBDAREXCompletedEvent = ((GetDeptInfoByNumber_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetDeptInfoByNumber_OBDAREXCompletedEvent, value)));
             }
         }
 
@@ -136,71 +136,71 @@ namespace WebAPI.WebS
         {
             add
             {
-                this.nt = ((GetSPInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.nt, value)));
+                this.GetSPInfoByID_OBDAREXCompletedEvent = ((GetSPInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSPInfoByID_OBDAREXCompletedEvent, value)));
             }
             remove
             {
-                this.nt = ((GetSPInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.nt, value)));
+                this.GetSPInfoByID_OBDAREXCompletedEvent = ((GetSPInfoByID_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSPInfoByID_OBDAREXCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event get_SaveMaterialFormServerCompletedEventHandler get_SaveMaterialFormServerCompleted {
             add {
-                this.nu = ((get_SaveMaterialFormServerCompletedEventHandler)(System.Delegate.Combine(this.nu, value)));
+                this.get_SaveMaterialFormServerCompletedEvent = ((get_SaveMaterialFormServerCompletedEventHandler)(System.Delegate.Combine(this.get_SaveMaterialFormServerCompletedEvent, value)));
             }
             remove {
-                this.nu = ((get_SaveMaterialFormServerCompletedEventHandler)(System.Delegate.Remove(this.nu, value)));
+                this.get_SaveMaterialFormServerCompletedEvent = ((get_SaveMaterialFormServerCompletedEventHandler)(System.Delegate.Remove(this.get_SaveMaterialFormServerCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event get_SaveWarehouseFormServerCompletedEventHandler get_SaveWarehouseFormServerCompleted {
             add {
-                this.nv = ((get_SaveWarehouseFormServerCompletedEventHandler)(System.Delegate.Combine(this.nv, value)));
+                this.get_SaveWarehouseFormServerCompletedEvent = ((get_SaveWarehouseFormServerCompletedEventHandler)(System.Delegate.Combine(this.get_SaveWarehouseFormServerCompletedEvent, value)));
             }
             remove {
-                this.nv = ((get_SaveWarehouseFormServerCompletedEventHandler)(System.Delegate.Remove(this.nv, value)));
+                this.get_SaveWarehouseFormServerCompletedEvent = ((get_SaveWarehouseFormServerCompletedEventHandler)(System.Delegate.Remove(this.get_SaveWarehouseFormServerCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event get_SaveStockPlaceFormServerCompletedEventHandler get_SaveStockPlaceFormServerCompleted {
             add {
-                this.nw = ((get_SaveStockPlaceFormServerCompletedEventHandler)(System.Delegate.Combine(this.nw, value)));
+                this.get_SaveStockPlaceFormServerCompletedEvent = ((get_SaveStockPlaceFormServerCompletedEventHandler)(System.Delegate.Combine(this.get_SaveStockPlaceFormServerCompletedEvent, value)));
             }
             remove {
-                this.nw = ((get_SaveStockPlaceFormServerCompletedEventHandler)(System.Delegate.Remove(this.nw, value)));
+                this.get_SaveStockPlaceFormServerCompletedEvent = ((get_SaveStockPlaceFormServerCompletedEventHandler)(System.Delegate.Remove(this.get_SaveStockPlaceFormServerCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event get_SaveDepartmentFormServerCompletedEventHandler get_SaveDepartmentFormServerCompleted {
             add {
-                this.nx = ((get_SaveDepartmentFormServerCompletedEventHandler)(System.Delegate.Combine(this.nx, value)));
+                this.get_SaveDepartmentFormServerCompletedEvent = ((get_SaveDepartmentFormServerCompletedEventHandler)(System.Delegate.Combine(this.get_SaveDepartmentFormServerCompletedEvent, value)));
             }
             remove {
-                this.nx = ((get_SaveDepartmentFormServerCompletedEventHandler)(System.Delegate.Remove(this.nx, value)));
+                this.get_SaveDepartmentFormServerCompletedEvent = ((get_SaveDepartmentFormServerCompletedEventHandler)(System.Delegate.Remove(this.get_SaveDepartmentFormServerCompletedEvent, value)));
             }
         }       
 
         /// <remarks/>
         public event get_SaveUnitFormServerCompletedEventHandler get_SaveUnitFormServerCompleted {
             add {
-                this.ny = ((get_SaveUnitFormServerCompletedEventHandler)(System.Delegate.Combine(this.ny, value)));
+                this.get_SaveUnitFormServerCompletedEvent = ((get_SaveUnitFormServerCompletedEventHandler)(System.Delegate.Combine(this.get_SaveUnitFormServerCompletedEvent, value)));
             }
             remove {
-                this.ny = ((get_SaveUnitFormServerCompletedEventHandler)(System.Delegate.Remove(this.ny, value)));
+                this.get_SaveUnitFormServerCompletedEvent = ((get_SaveUnitFormServerCompletedEventHandler)(System.Delegate.Remove(this.get_SaveUnitFormServerCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event set_SaveSc_ProcExchReportCompletedEventHandler set_SaveSc_ProcExchReportCompleted {
             add {
-                this.nz = ((set_SaveSc_ProcExchReportCompletedEventHandler)(System.Delegate.Combine(this.nz, value)));
+                this.set_SaveSc_ProcExchReportCompletedEvent = ((set_SaveSc_ProcExchReportCompletedEventHandler)(System.Delegate.Combine(this.set_SaveSc_ProcExchReportCompletedEvent, value)));
             }
             remove {
-                this.nz = ((set_SaveSc_ProcExchReportCompletedEventHandler)(System.Delegate.Remove(this.nz, value)));
+                this.set_SaveSc_ProcExchReportCompletedEvent = ((set_SaveSc_ProcExchReportCompletedEventHandler)(System.Delegate.Remove(this.set_SaveSc_ProcExchReportCompletedEvent, value)));
             }
         }
 
@@ -209,50 +209,50 @@ namespace WebAPI.WebS
         /// <remarks/>
         public event GetSc_PPBomBillList_OBDAREXCompletedEventHandler GetSc_PPBomBillList_OBDAREXCompleted {
             add {
-                this.oa = ((GetSc_PPBomBillList_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.oa, value)));
+                this.GetSc_PPBomBillList_OBDAREXCompletedEvent = ((GetSc_PPBomBillList_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetSc_PPBomBillList_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.oa = ((GetSc_PPBomBillList_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.oa, value)));
+                this.GetSc_PPBomBillList_OBDAREXCompletedEvent = ((GetSc_PPBomBillList_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetSc_PPBomBillList_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetKf_MateOutBillList_OBDAREXCompletedEventHandler GetKf_MateOutBillList_OBDAREXCompleted {
             add {
-                this.ob = ((GetKf_MateOutBillList_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.ob, value)));
+                this.GetKf_MateOutBillList_OBDAREXCompletedEvent = ((GetKf_MateOutBillList_OBDAREXCompletedEventHandler)(System.Delegate.Combine(this.GetKf_MateOutBillList_OBDAREXCompletedEvent, value)));
             }
             remove {
-                this.ob = ((GetKf_MateOutBillList_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.ob, value)));
+                this.GetKf_MateOutBillList_OBDAREXCompletedEvent = ((GetKf_MateOutBillList_OBDAREXCompletedEventHandler)(System.Delegate.Remove(this.GetKf_MateOutBillList_OBDAREXCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetKf_MateOutBillListCompletedEventHandler GetKf_MateOutBillListCompleted {
             add {
-                this.oc = ((GetKf_MateOutBillListCompletedEventHandler)(System.Delegate.Combine(this.oc, value)));
+                this.GetKf_MateOutBillListCompletedEvent = ((GetKf_MateOutBillListCompletedEventHandler)(System.Delegate.Combine(this.GetKf_MateOutBillListCompletedEvent, value)));
             }
             remove {
-                this.oc = ((GetKf_MateOutBillListCompletedEventHandler)(System.Delegate.Remove(this.oc, value)));
+                this.GetKf_MateOutBillListCompletedEvent = ((GetKf_MateOutBillListCompletedEventHandler)(System.Delegate.Remove(this.GetKf_MateOutBillListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSc_PPBomBackBillListCompletedEventHandler GetSc_PPBomBackBillListCompleted {
             add {
-                this.od = ((GetSc_PPBomBackBillListCompletedEventHandler)(System.Delegate.Combine(this.od, value)));
+                this.GetSc_PPBomBackBillListCompletedEvent = ((GetSc_PPBomBackBillListCompletedEventHandler)(System.Delegate.Combine(this.GetSc_PPBomBackBillListCompletedEvent, value)));
             }
             remove {
-                this.od = ((GetSc_PPBomBackBillListCompletedEventHandler)(System.Delegate.Remove(this.od, value)));
+                this.GetSc_PPBomBackBillListCompletedEvent = ((GetSc_PPBomBackBillListCompletedEventHandler)(System.Delegate.Remove(this.GetSc_PPBomBackBillListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetSc_PPBomBillListCompletedEventHandler GetSc_PPBomBillListCompleted {
             add {
-                this.oe = ((GetSc_PPBomBillListCompletedEventHandler)(System.Delegate.Combine(this.oe, value)));
+                this.GetSc_PPBomBillListCompletedEvent = ((GetSc_PPBomBillListCompletedEventHandler)(System.Delegate.Combine(this.GetSc_PPBomBillListCompletedEvent, value)));
             }
             remove {
-                this.oe = ((GetSc_PPBomBillListCompletedEventHandler)(System.Delegate.Remove(this.oe, value)));
+                this.GetSc_PPBomBillListCompletedEvent = ((GetSc_PPBomBillListCompletedEventHandler)(System.Delegate.Remove(this.GetSc_PPBomBillListCompletedEvent, value)));
             }
         }
     }
