@@ -3040,10 +3040,10 @@ namespace WebAPI.BLL
         /// </summary>
         /// <param name="sBarCode"></param>
         /// <param name="sInterID"></param>
-        /// <param name="sBool"></param>
+        /// <param name="bHasSource"></param>
         /// <param name="sErrMsg"></param>
         /// <returns></returns>
-        public ClsGy_BarCodeBill_WMS_Model_View get_InfoByBarCode_Source(string sBarCode, Int64 sInterID, ref bool sBool, ref string sErrMsg)
+        public ClsGy_BarCodeBill_WMS_Model_View get_InfoByBarCode_Source(string sBarCode, Int64 sInterID, ref bool bHasSource, ref string sErrMsg)
         {
             SQLHelper.ClsCN SqlCN = new ClsCN();
             DAL.ClsGy_BarCodeBill_View objBarCodeBill = new DAL.ClsGy_BarCodeBill_View();
@@ -3057,7 +3057,7 @@ namespace WebAPI.BLL
                     objBarCodeBill.omodel_View.HSourceEntryID = ClsPub.isLong(dt.Tables[0].Rows[0]["HSourceEntryID"]);
                     objBarCodeBill.omodel_View.HSourceInterID = ClsPub.isLong(dt.Tables[0].Rows[0]["HSourceInterID"]);
                     objBarCodeBill.omodel_View.HinitQty = ClsPub.isDoule(dt.Tables[0].Rows[0]["HQtyMust"]);
-                    sBool = true;
+                    bHasSource = true;
                 }
                 return objBarCodeBill.omodel_View;
 

@@ -274,8 +274,8 @@ namespace WebAPI.Controllers
         try
         {
             string sErrInfo = "";
-            bool bSign = false;
-            oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bSign, ref sErrInfo);
+            bool bHasSource = false;
+            oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sErrInfo);
 
             model.HInterID = ClsPub.isLong(sInterID);
             model.HBillNo = ClsPub.isStrNull(sBillNo);

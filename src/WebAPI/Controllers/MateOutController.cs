@@ -152,8 +152,8 @@ namespace WebAPI.Controllers
             try
             {
                 string sMsg = "";
-                bool IsFastOut = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref IsFastOut, ref sMsg);
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sMsg);
                 #region 保存数据到临时表
                 model.HInterID = ClsPub.isLong(sInterID);
                 model.HBillNo = ClsPub.isStrNull(sBillNo);

@@ -110,8 +110,8 @@ namespace WebAPI.Controllers
             try
             {
                 string sErrInfo = "";
-                bool Flag = false;
-                oView = webserver.get_InfoByBarCode_Source(sCode, sInterID, ref Flag, ref sErrInfo);
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sCode, sInterID, ref bHasSource, ref sErrInfo);
                 if (oView == null)//无效条码
                 {
                     objJsonResult.code = "0";

@@ -187,8 +187,8 @@ namespace WebAPI.Controllers
             try
             {
                 String sErrMsg = "";
-                bool bsRedFlag = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bsRedFlag, ref sErrMsg);
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sErrMsg);
                 model.HInterID = Pub_Class.ClsPub.isLong(sInterID);
                 model.HBillNo = Pub_Class.ClsPub.isStrNull(sBillNo);
                 model.HBillType = HBillType;

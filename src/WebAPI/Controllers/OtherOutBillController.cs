@@ -173,8 +173,8 @@ namespace WebAPI.Controllers
             try
             {
                 string sErrInfo = "";
-                bool Flag = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref Flag, ref sErrInfo);
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sErrInfo);
                 model.HInterID = ClsPub.isLong(sInterID);//单据内码
                 model.HBillNo = ClsPub.isStrNull(sBillNo);//单据编号 订单或 调拨单或 盘点单 
                 model.HBillType = HBillType;

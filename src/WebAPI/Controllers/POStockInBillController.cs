@@ -442,9 +442,9 @@ namespace WebAPI.Controllers
             {
 
                 var ssErrInfo = "";
-                bool flgErrCode = false;
+                bool bHasSource = false;
 
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref flgErrCode , ref ssErrInfo);
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref ssErrInfo);
 
                 //蓝字
                 model.HInterID = ClsPub.isLong(sInterID);

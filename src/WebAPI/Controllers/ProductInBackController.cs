@@ -261,8 +261,8 @@ namespace WebAPI.Controllers
             try
             {
                 string sError = "";
-                bool bUpdate = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bUpdate, ref sError);  //若temp表有重复的就去更新
+                bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sError);  //若temp表有重复的就去更新
                 if (oView == null)
                 {
                     objJsonResult.code = "0";

@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Http;
 using WebAPI.Models;
 using Model;
-using System.Web.Http;
 using WebAPI.BLL;
 using Newtonsoft.Json;
 using Pub_Class;
@@ -262,8 +261,8 @@ namespace WebAPI.Controllers
             try
             {
                 long nHW = sWHID; long HSPID = sSPID;
-                string sErrInfo = ""; bool sRedBlueFlag = false;
-                oView = webserver.get_InfoByBarCode_Source(sBarCode,sInterID, ref sRedBlueFlag, ref sErrInfo);                
+                string sErrInfo = ""; bool bHasSource = false;
+                oView = webserver.get_InfoByBarCode_Source(sBarCode,sInterID, ref bHasSource, ref sErrInfo);                
 
                 if (!webserver.Get_CheckWhAndSP(sInterID, this.HBillType, sBarCode, sWHID, sSPID, ref nHW, ref HSPID, ref sErrInfo))
                 {

@@ -171,24 +171,24 @@ namespace WebAPI.Controllers
             string str = oMain["oMain"].ToString();
             try
             {
-                List<ClsSc_ICMOReportBillMain> MoveStock = new List<ClsSc_ICMOReportBillMain>();
+                List<ClsSc_ICMOReportBillMain> listMain = new List<ClsSc_ICMOReportBillMain>();
                 ListModels lm = new ListModels();
-                MoveStock = lm.getICMOReportBillMainByJson(str);
-                MoveStock[0].HYear = ClsPub.isLong(DateTime.Now.Year);
-                MoveStock[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
+                listMain = lm.getICMOReportBillMainByJson(str);
+                listMain[0].HYear = ClsPub.isLong(DateTime.Now.Year);
+                listMain[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
 
-                string sBillType = MoveStock[0].HBillType;
+                string sBillType = listMain[0].HBillType;
 
                 WebS.ClsSc_ICMOReportBillMain cs = new WebS.ClsSc_ICMOReportBillMain();
 
-                cs.HInterID = MoveStock[0].HInterID;
-                cs.HDate = MoveStock[0].HDate;
-                cs.HBillNo = MoveStock[0].HBillNo;
-                cs.HDeptID = MoveStock[0].HDeptID;
-                cs.HPRDORGID = MoveStock[0].HPRDORGID;
-                cs.HEmpID = MoveStock[0].HEmpID;
-                cs.HRemark = MoveStock[0].HRemark;
-                cs.HMaker = MoveStock[0].HMaker; ;
+                cs.HInterID = listMain[0].HInterID;
+                cs.HDate = listMain[0].HDate;
+                cs.HBillNo = listMain[0].HBillNo;
+                cs.HDeptID = listMain[0].HDeptID;
+                cs.HPRDORGID = listMain[0].HPRDORGID;
+                cs.HEmpID = listMain[0].HEmpID;
+                cs.HRemark = listMain[0].HRemark;
+                cs.HMaker = listMain[0].HMaker; ;
             
                 if (webserver.set_SaveICMOReportBill_New(cs, sBillType, ref ClsPub.sErrInfo))
                 {
@@ -371,10 +371,10 @@ namespace WebAPI.Controllers
                 long oldHWhID = sWHID;
                 long oldHSPID = sSPID;
                 string sErrorInfo = "";
-                bool is_Notable = false;
+                bool bHasSource = false;
 
                 //先读取条码的仓库和仓位信息
-                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref is_Notable, ref sErrorInfo);
+                oView = webserver.get_InfoByBarCode_Source(sBarCode, sInterID, ref bHasSource, ref sErrorInfo);
                 //再进行检测
                 if (!webserver.Get_CheckWhAndSP(sInterID, HBillType, sBarCode, sWHID, sSPID, ref oldHWhID, ref oldHSPID, ref sErrorInfo))
                 {
@@ -447,16 +447,16 @@ namespace WebAPI.Controllers
             string str = oMain["oMain"].ToString();
             try
             {
-                List<ClsKf_ProductInBillMain> MoveStock = new List<ClsKf_ProductInBillMain>();
+                List<ClsKf_ProductInBillMain> listMain = new List<ClsKf_ProductInBillMain>();
                 ListModels lm = new ListModels();
 
-                MoveStock = lm.getProductInBillMainByJson(str);
-                MoveStock[0].HYear = ClsPub.isLong(DateTime.Now.Year);
-                MoveStock[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
+                listMain = lm.getProductInBillMainByJson(str);
+                listMain[0].HYear = ClsPub.isLong(DateTime.Now.Year);
+                listMain[0].HDate = ClsPub.isDate(DateTime.Now.ToString("yyyy-MM-dd"));
 
-                string sBillType = MoveStock[0].HBillType;
+                string sBillType = listMain[0].HBillType;
 
-                if (webserver.set_SaveProductInBill_New(MoveStock[0], sBillType, ref ClsPub.sErrInfo))
+                if (webserver.set_SaveProductInBill_New(listMain[0], sBillType, ref ClsPub.sErrInfo))
                 {
                     objJsonResult.code = "0";
                     objJsonResult.count = 1;

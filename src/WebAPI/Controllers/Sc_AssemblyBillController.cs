@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Http;
 using WebAPI.Models;
 using Model;
-using System.Web.Http;
 using WebAPI.BLL;
 using Newtonsoft.Json;
 using Pub_Class;

@@ -309,9 +309,9 @@ namespace WebAPI.Controllers
             try
             {
                 string sErrInfo = "";
-                bool bOut = false;
+                bool bHasSource = false;
 
-                oView = this.webserver.get_InfoByBarCode_Source(sBarCode,sInterID, ref bOut, ref sErrInfo);
+                oView = this.webserver.get_InfoByBarCode_Source(sBarCode,sInterID, ref bHasSource, ref sErrInfo);
 
                 model.HInterID = ClsPub.isLong(sInterID);
                 model.HBillNo = ClsPub.isStrNull(sBillNo);
