@@ -9,7 +9,7 @@ using Xunit;
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// 生产领料/退料、委外出库/退料、委外入库/退库：PDA 流程经 WebApiConfig 配置的路由（样例见 schema.sql 的 seed-material-entrust）
+    /// 生产领料/退料、委外出库/退料、委外入库/退库：PDA 流程经 WebApiConfig 配置的路由（样例见 schema.sql 的 Seed 部分）
     /// </summary>
     public class MaterialEntrustTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// MES 工序查询与进站汇报（LEMS/...；样例见 schema.sql 的 seed-mes）
+    /// MES 工序查询与进站汇报（LEMS/...；样例见 schema.sql 的 Seed 部分）
     /// </summary>
     public class MesTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace WebAPI.Tests
 {
     /// <summary>
-    /// 产品入库、产品退库、生产汇报（上传经主机到 stubs/WebService1 的服务，需主机已启动）、装配（样例见 schema.sql 的 seed-product、seed-mes）
+    /// 产品入库、产品退库、生产汇报（上传经主机到 stubs/WebService1 的服务，需主机已启动）、装配（样例见 schema.sql 的 Seed 部分）
     /// </summary>
     public class ProductTests
     {
