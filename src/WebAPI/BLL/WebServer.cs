@@ -26,6 +26,14 @@ namespace WebAPI.BLL
         }
 
         /// <summary>
+        /// 条码前3位（条码类别代码，对应Xt_BarCodeType.HSourceNumber）；不足3位时为整个条码
+        /// </summary>
+        private static string BarCodePrefix(string sBarCode)
+        {
+            return sBarCode.Substring(0, Math.Min(3, sBarCode.Length));
+        }
+
+        /// <summary>
         /// 获取基础数据-仓库
         /// </summary>
         /// <param name="sWhere"></param>
@@ -164,7 +172,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode_Fast(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -289,7 +297,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {
                     sErrMsg = "所扫源单条码不属于此模块源单范围！";
@@ -484,7 +492,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode_OutFast(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -608,7 +616,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
 
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {
@@ -783,7 +791,7 @@ namespace WebAPI.BLL
                 sRedBlueFlag = "蓝字";
             }
             //判断扫描条码类别
-            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "'", "Xt_BarCodeType");
+            DataSet ids = SqlCN.RunProcReturn(" select HSourceName,BarCodeType from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "'", "Xt_BarCodeType");
             if (ids == null || ids.Tables[0].Rows.Count == 0)//无效条码看是否源单条码
             {
                 if (set_SavePonderationBillMain_Temp_BarCode(sBarCode, HBillID, HBillType, HBillNo, HMaker, HWhID, HSPID, HQty,
@@ -908,7 +916,7 @@ namespace WebAPI.BLL
             else if (sBarCode_BarCodeType == "源单条码")
             {
 
-                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(sBarCode.Substring(0, Math.Min(3, sBarCode.Length))) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
+                DataSet dss = SqlCN.RunProcReturn(" select HSourceName from Xt_BarCodeType where HSourceNumber= '" + SqlStr(BarCodePrefix(sBarCode)) + "' and HBillType= '" + SqlStr(HBillType) + "'", "Xt_BarCodeType");
 
                 if (dss == null || dss.Tables[0].Rows.Count == 0)
                 {
